@@ -699,6 +699,22 @@ namespace LanriVio {
 			
 			private Drawable() {
 			}
+			
+			// aapt resource value: 0x7f020015
+			public const int Button = 2130837525;
+			
+			// aapt resource value: 0x7f020016
+			public const int Button_PressedGreen = 2130837526;
+			
+			// aapt resource value: 0x7f020017
+			public const int photo = 2130837527;
+			
+			// aapt resource value: 0x7f020018
+			public const int photo_border = 2130837528;
+			
+			// aapt resource value: 0x7f020019
+			public const int UserFemale2x200 = 2130837529;
+			
 		}
 		
 		public partial class Id {
@@ -1051,6 +1067,226 @@ namespace LanriVio {
 			
 			private Id() {
 			}
+			
+			// aapt resource value: 0x7f0b0072
+			public const int adjudicate_btnApprove = 2131427442;
+			
+			// aapt resource value: 0x7f0b0073
+			public const int adjudicate_btnLogOut = 2131427443;
+			
+			// aapt resource value: 0x7f0b0074
+			public const int adjudicate_btnReject = 2131427444;
+			
+			// aapt resource value: 0x7f0b0075
+			public const int adjudicate_challenger1_imgvPlayer = 2131427445;
+			
+			// aapt resource value: 0x7f0b0076
+			public const int adjudicate_challenger1_lblDisplayName = 2131427446;
+			
+			// aapt resource value: 0x7f0b0077
+			public const int adjudicate_challenger1_spnNationality = 2131427447;
+			
+			// aapt resource value: 0x7f0b0078
+			public const int adjudicate_challenger1_txtDOB = 2131427448;
+			
+			// aapt resource value: 0x7f0b0079
+			public const int adjudicate_challenger1_txtEmail = 2131427449;
+			
+			// aapt resource value: 0x7f0b007a
+			public const int adjudicate_challenger1_txtFirstName = 2131427450;
+			
+			// aapt resource value: 0x7f0b007b
+			public const int adjudicate_challenger1_txtLastName = 2131427451;
+			
+			// aapt resource value: 0x7f0b007c
+			public const int adjudicate_challenger2_imgvPlayer = 2131427452;
+			
+			// aapt resource value: 0x7f0b007d
+			public const int adjudicate_challenger2_lblDisplayName = 2131427453;
+			
+			// aapt resource value: 0x7f0b007e
+			public const int adjudicate_challenger2_spnNationality = 2131427454;
+			
+			// aapt resource value: 0x7f0b007f
+			public const int adjudicate_challenger2_txtDOB = 2131427455;
+			
+			// aapt resource value: 0x7f0b0080
+			public const int adjudicate_challenger2_txtEmail = 2131427456;
+			
+			// aapt resource value: 0x7f0b0081
+			public const int adjudicate_challenger2_txtFirstName = 2131427457;
+			
+			// aapt resource value: 0x7f0b0082
+			public const int adjudicate_challenger2_txtLastName = 2131427458;
+			
+			// aapt resource value: 0x7f0b0083
+			public const int adjudicate_imgvHome = 2131427459;
+			
+			// aapt resource value: 0x7f0b0084
+			public const int adjudicate_imgvNextRecord = 2131427460;
+			
+			// aapt resource value: 0x7f0b0085
+			public const int adjudicate_imgvPreviousRecord = 2131427461;
+			
+			// aapt resource value: 0x7f0b0086
+			public const int adjudicate_lblDate = 2131427462;
+			
+			// aapt resource value: 0x7f0b0087
+			public const int adjudicate_lblGameName = 2131427463;
+			
+			// aapt resource value: 0x7f0b0088
+			public const int adjudicate_lblInfo = 2131427464;
+			
+			// aapt resource value: 0x7f0b0089
+			public const int adjudicate_lblScore = 2131427465;
+			
+			// aapt resource value: 0x7f0b008a
+			public const int adjudicate_llChallenger1 = 2131427466;
+			
+			// aapt resource value: 0x7f0b008b
+			public const int adjudicate_llChallenger12Data = 2131427467;
+			
+			// aapt resource value: 0x7f0b008c
+			public const int adjudicate_llChallenger1Data = 2131427468;
+			
+			// aapt resource value: 0x7f0b008d
+			public const int adjudicate_llChallenger2 = 2131427469;
+			
+			// aapt resource value: 0x7f0b008e
+			public const int adjudicate_llGameInfo = 2131427470;
+			
+			// aapt resource value: 0x7f0b008f
+			public const int adjudicate_prgWorking = 2131427471;
+			
+			// aapt resource value: 0x7f0b0090
+			public const int btnDialogSave = 2131427472;
+			
+			// aapt resource value: 0x7f0b0091
+			public const int btnDialogSignIn = 2131427473;
+			
+			// aapt resource value: 0x7f0b0092
+			public const int btnLogin = 2131427474;
+			
+			// aapt resource value: 0x7f0b0093
+			public const int btnLogout = 2131427475;
+			
+			// aapt resource value: 0x7f0b0094
+			public const int btnLogOut = 2131427476;
+			
+			// aapt resource value: 0x7f0b0095
+			public const int btnMainAdjudicator = 2131427477;
+			
+			// aapt resource value: 0x7f0b0096
+			public const int btnMainCoach = 2131427478;
+			
+			// aapt resource value: 0x7f0b0097
+			public const int btnMainPhotographer = 2131427479;
+			
+			// aapt resource value: 0x7f0b0098
+			public const int btnSubmit = 2131427480;
+			
+			// aapt resource value: 0x7f0b0099
+			public const int btnUpload = 2131427481;
+			
+			// aapt resource value: 0x7f0b009a
+			public const int btnUserCancel = 2131427482;
+			
+			// aapt resource value: 0x7f0b009b
+			public const int btnUserConfirm = 2131427483;
+			
+			// aapt resource value: 0x7f0b009c
+			public const int etAppTimeout = 2131427484;
+			
+			// aapt resource value: 0x7f0b009d
+			public const int etDialogPassword = 2131427485;
+			
+			// aapt resource value: 0x7f0b009e
+			public const int etDialogUsername = 2131427486;
+			
+			// aapt resource value: 0x7f0b009f
+			public const int imgvAddPatron = 2131427487;
+			
+			// aapt resource value: 0x7f0b00a0
+			public const int imgvHome = 2131427488;
+			
+			// aapt resource value: 0x7f0b00a1
+			public const int lblInfo = 2131427489;
+			
+			// aapt resource value: 0x7f0b00a2
+			public const int lblPlayer1 = 2131427490;
+			
+			// aapt resource value: 0x7f0b00a3
+			public const int lblPlayer2 = 2131427491;
+			
+			// aapt resource value: 0x7f0b00a4
+			public const int lblSingleName = 2131427492;
+			
+			// aapt resource value: 0x7f0b00a5
+			public const int lblUnits = 2131427493;
+			
+			// aapt resource value: 0x7f0b00a6
+			public const int llPatrons = 2131427494;
+			
+			// aapt resource value: 0x7f0b00a7
+			public const int llPhoto1 = 2131427495;
+			
+			// aapt resource value: 0x7f0b00a8
+			public const int llPhoto2 = 2131427496;
+			
+			// aapt resource value: 0x7f0b00a9
+			public const int llPhoto3 = 2131427497;
+			
+			// aapt resource value: 0x7f0b00aa
+			public const int login_btnOk = 2131427498;
+			
+			// aapt resource value: 0x7f0b00ab
+			public const int login_spnVenue = 2131427499;
+			
+			// aapt resource value: 0x7f0b00ac
+			public const int login_txtPassword = 2131427500;
+			
+			// aapt resource value: 0x7f0b00ad
+			public const int login_txtUsername = 2131427501;
+			
+			// aapt resource value: 0x7f0b00ae
+			public const int login_txtVenue = 2131427502;
+			
+			// aapt resource value: 0x7f0b00af
+			public const int menu_settings = 2131427503;
+			
+			// aapt resource value: 0x7f0b00b0
+			public const int NDEFMessage = 2131427504;
+			
+			// aapt resource value: 0x7f0b00b1
+			public const int prgWorking = 2131427505;
+			
+			// aapt resource value: 0x7f0b00b2
+			public const int spnDialogVenues = 2131427506;
+			
+			// aapt resource value: 0x7f0b00b3
+			public const int spnGames = 2131427507;
+			
+			// aapt resource value: 0x7f0b00b4
+			public const int spnVenue = 2131427508;
+			
+			// aapt resource value: 0x7f0b00b5
+			public const int txtDialogGreeting = 2131427509;
+			
+			// aapt resource value: 0x7f0b00b6
+			public const int txtPassword = 2131427510;
+			
+			// aapt resource value: 0x7f0b00b7
+			public const int txtProgressMessage = 2131427511;
+			
+			// aapt resource value: 0x7f0b00b8
+			public const int txtScore = 2131427512;
+			
+			// aapt resource value: 0x7f0b00b9
+			public const int txtUserName = 2131427513;
+			
+			// aapt resource value: 0x7f0b00ba
+			public const int txtUserScanInput = 2131427514;
+			
 		}
 		
 		public partial class Layout {
@@ -1115,6 +1351,40 @@ namespace LanriVio {
 			
 			private Layout() {
 			}
+			
+			// aapt resource value: 0x7f040012
+			public const int Dialog_Login = 2130968594;
+			
+			// aapt resource value: 0x7f040013
+			public const int Dialog_Settings = 2130968595;
+			
+			// aapt resource value: 0x7f040014
+			public const int Dropdown = 2130968596;
+			
+			// aapt resource value: 0x7f040015
+			public const int PatientView = 2130968597;
+			
+			// aapt resource value: 0x7f040016
+			public const int Photo = 2130968598;
+			
+			// aapt resource value: 0x7f040017
+			public const int select_dialog_singlechoice_material = 2130968599;
+			
+			// aapt resource value: 0x7f040018
+			public const int SpinnerDropDownItem = 2130968600;
+			
+			// aapt resource value: 0x7f040019
+			public const int SpinnerPressed = 2130968601;
+			
+			// aapt resource value: 0x7f04001a
+			public const int StartActivity = 2130968602;
+			
+			// aapt resource value: 0x7f04001b
+			public const int support_simple_spinner_dropdown_item = 2130968603;
+			
+			// aapt resource value: 0x7f04001c
+			public const int user_dialog = 2130968604;
+			
 		}
 		
 		public partial class Menu {
@@ -1128,6 +1398,10 @@ namespace LanriVio {
 			
 			private Menu() {
 			}
+			
+			// aapt resource value: 0x7f0c0001
+			public const int app_menu = 2131492865;
+			
 		}
 		
 		public partial class Mipmap {
@@ -1141,6 +1415,10 @@ namespace LanriVio {
 			
 			private Mipmap() {
 			}
+			
+			// aapt resource value: 0x7f030001
+			public const int ic_gwr = 2130903041;
+			
 		}
 		
 		public partial class Raw {
@@ -1824,6 +2102,13 @@ namespace LanriVio {
 			
 			private String() {
 			}
+			
+			// aapt resource value: 0x7f0700dc
+			public const int app_subtitle = 2131165404;
+			
+			// aapt resource value: 0x7f0700dd
+			public const int settings_title = 2131165405;
+			
 		}
 		
 		public partial class Style {
@@ -1870,6 +2155,40 @@ namespace LanriVio {
 			
 			private Style() {
 			}
+			
+			// aapt resource value: 0x7f0a000c
+			public const int AlertDialogTheme = 2131361804;
+			
+			// aapt resource value: 0x7f0a000d
+			public const int CustomDialog = 2131361805;
+			
+			// aapt resource value: 0x7f0a000e
+			public const int DialogAnimation = 2131361806;
+			
+			// aapt resource value: 0x7f0a000f
+			public const int LanriVioAlertDialogStyle = 2131361807;
+			
+			// aapt resource value: 0x7f0a0010
+			public const int LanriVioLoginDialogAnimation = 2131361808;
+			
+			// aapt resource value: 0x7f0a0011
+			public const int LanriVioSettingsDialogAnimation = 2131361809;
+			
+			// aapt resource value: 0x7f0a0012
+			public const int LanriVioTheme2 = 2131361810;
+			
+			// aapt resource value: 0x7f0a0013
+			public const int LanriVioTheme3 = 2131361811;
+			
+			// aapt resource value: 0x7f0a0014
+			public const int LORDELOR_Theme_Dialog = 2131361812;
+			
+			// aapt resource value: 0x7f0a0015
+			public const int modal = 2131361813;
+			
+			// aapt resource value: 0x7f0a0016
+			public const int SlideAnimation = 2131361814;
+			
 		}
 	}
 }

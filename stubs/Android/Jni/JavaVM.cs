@@ -398,6 +398,15 @@ namespace Stubs.Jni
 		public static string MemberSignature (IntPtr member) => (ValueOf (member) as JavaMember)?.Signature ?? "()V";
 		public static string ClassName (IntPtr klass) => ClassRef (klass)?.Name;
 
+		/// <summary>Runs a method of the Java-side object behind a managed peer, when it has one.</summary>
+		public static object CallJavaSide (Java.Lang.Object peer, string name, params object[] args)
+		{
+			var self = ValueOf (peer.Handle);
+			if (self == null || self.GetType ().GetCustomAttribute<JavaClassAttribute> () == null)
+				return null;
+			return FindMethod (self.GetType (), name, args.Length, false)?.Invoke (self, args);
+		}
+
 		// Fields
 
 		public static object GetField (IntPtr target, IntPtr field)
