@@ -14,11 +14,15 @@ namespace LanriVio
 		public static int APPLICATION_VERSION = 0;
 		public static string LOG_TAG = "com.calnenex.droid.LanriVio";
 
-		// Logon URLs of the venues
+		// Application Preferences
+		public static string APP_PREFERENCE_AppTimeout = "com.calnenex.droid.LanriVio.APP_PREFERENCE.AppTimeout";
+		public static string APP_PREFERENCE_DefaultVenue = "com.calnenex.droid.LanriVio.APP_PREFERENCE.DefaultVenue";
 
-		public static string URL_Demo = "https://demo.pprs.example/pprs/pprs.svc";
-		public static string URL_Gatlinburg = "http://10.2.2.99/pprs/pprs.svc";
-		public static string URL_Orlando = "http://10.1.241.150/pprs/pprs.svc";
+		// Logon URLs of the venues, from the preferences with the coded address as default
+
+		public static string URL_Demo = GetAppPreference("com.calnenex.droid.LanriVio.APP_PREFERENCE.URL_Demo", "https://demo.pprs.example/pprs/pprs.svc");
+		public static string URL_Gatlinburg = GetAppPreference("com.calnenex.droid.LanriVio.APP_PREFERENCE.URL_Gatlinburg", "http://10.2.2.99/pprs/pprs.svc");
+		public static string URL_Orlando = GetAppPreference("com.calnenex.droid.LanriVio.APP_PREFERENCE.URL_Orlando", "http://10.1.241.150/pprs/pprs.svc");
 
 		// Application Timeout, in minutes, loaded from Shared Preferences
 		// used to calculate timeout of application
@@ -71,10 +75,6 @@ namespace LanriVio
 		public static string ALERT_ID_DeletePhoto = "com.calnenex.droid.LanriVio.ALERT_ID.DeletePhoto";
 		public static string ALERT_ID_SubmitPhotos = "com.calnenex.droid.LanriVio.ALERT_ID.SubmitPhotos";
 		public static string ALERT_ID_DeletePatron = "com.calnenex.droid.LanriVio.ALERT_ID.DeletePatron";
-
-		// Application Preferences
-		public static string APP_PREFERENCE_AppTimeout = "com.calnenex.droid.LanriVio.APP_PREFERENCE.AppTimeout";
-		public static string APP_PREFERENCE_DefaultVenue = "com.calnenex.droid.LanriVio.APP_PREFERENCE.DefaultVenue";
 
 		#region CONSTANT ENUMERATIONS
 

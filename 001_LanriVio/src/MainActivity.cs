@@ -197,7 +197,7 @@ namespace LanriVio
 
             switch ( requestCode )
             {
-                case Constants.REQUEST_LOGIN:
+                case Constants.ACTIVITY_REQUEST_Login:
 
                     // Login is normally handled through LoginCompleted. This branch only covers a
                     // login activity that returns Ok.
@@ -207,7 +207,7 @@ namespace LanriVio
                         Constants.ResetTimeout();
                     }
                     break;
-                case Constants.REQUEST_SCORE_ENTRY:
+                case Constants.ACTIVITY_REQUEST_Coach:
                     // Canceled covers the back button as well as an explicit cancel, so the idle
                     // timeout is checked when the user returns.
                     if ( resultCode == Result.Canceled )
@@ -231,7 +231,7 @@ namespace LanriVio
                         }
                     }
                     break;
-                case Constants.REQUEST_ADJUDICATE:
+                case Constants.ACTIVITY_REQUEST_Adjudicator:
                     if ( resultCode == Result.Canceled )
                         TimeoutAppFromPreviousActivity();
 
@@ -251,7 +251,7 @@ namespace LanriVio
                         }
                     }
                     break;
-                case Constants.REQUEST_PHOTOGRAPHY:
+                case Constants.ACTIVITY_REQUEST_Photographer:
                     if ( resultCode == Result.Canceled )
                         TimeoutAppFromPreviousActivity();
 
@@ -295,7 +295,7 @@ namespace LanriVio
             if ( !UserLoggedIn() )
             {
                 // Coach login goes through its own dialog, which fills in a fixed username.
-                m_iButtonClick = Constants.BUTTON_MAIN_COACH;
+                m_iButtonClick = Constants.BUTTON_CLICK_btnCoach;
                 CoachLogin();
                 return;
             }
@@ -305,7 +305,7 @@ namespace LanriVio
             ScoreEntry.PutExtra( Constants.INTENT_PARAMETER_VenueURL,  m_oVenue.VenueURL );
             ScoreEntry.PutExtra( Constants.INTENT_PARAMETER_VenueId,   m_oVenue.VenueId );
             ScoreEntry.PutExtra( Constants.INTENT_PARAMETER_VenueName, m_oVenue.VenueName );
-            StartActivityForResult( ScoreEntry, Constants.REQUEST_SCORE_ENTRY );
+            StartActivityForResult( ScoreEntry, Constants.ACTIVITY_REQUEST_Coach );
         }
 
         private void btnPhotographer_Click( object sender, EventArgs eventArg )
@@ -313,7 +313,7 @@ namespace LanriVio
             TimeoutApp();
             if ( !UserLoggedIn() )
             {
-                m_iButtonClick = Constants.BUTTON_MAIN_PHOTOGRAPHER;
+                m_iButtonClick = Constants.BUTTON_CLICK_btnPhotographer;
                 Login();
                 return;
             }
@@ -323,7 +323,7 @@ namespace LanriVio
             Photos.PutExtra( Constants.INTENT_PARAMETER_VenueURL,  m_oVenue.VenueURL );
             Photos.PutExtra( Constants.INTENT_PARAMETER_VenueId,   m_oVenue.VenueId );
             Photos.PutExtra( Constants.INTENT_PARAMETER_VenueName, m_oVenue.VenueName );
-            StartActivityForResult( Photos, Constants.REQUEST_PHOTOGRAPHY );
+            StartActivityForResult( Photos, Constants.ACTIVITY_REQUEST_Photographer );
         }
 
         private void btnAdjudicator_Click( object sender, EventArgs eventArg )
@@ -331,7 +331,7 @@ namespace LanriVio
             TimeoutApp();
             if ( !UserLoggedIn() )
             {
-                m_iButtonClick = Constants.BUTTON_MAIN_ADJUDICATOR;
+                m_iButtonClick = Constants.BUTTON_CLICK_btnAdjudicator;
                 Login();
                 return;
             }
@@ -339,7 +339,7 @@ namespace LanriVio
             // Set again here because the rights check below is the step that opens the
             // adjudication screen, through UserRightsCompleted. It uses m_oPPRS, which is only
             // created during login.
-            m_iButtonClick = Constants.BUTTON_MAIN_ADJUDICATOR;
+            m_iButtonClick = Constants.BUTTON_CLICK_btnAdjudicator;
             m_oPPRS.UserRightsAsync( m_oVenue.VenueId, m_sUsername );
         }
 
@@ -611,7 +611,7 @@ namespace LanriVio
             // If login was not started from a button (-1), nothing is opened after it succeeds.
             if ( m_iButtonClick >= 0 )
             {
-               if ( m_iButtonClick == Constants.BUTTON_MAIN_COACH )
+               if ( m_iButtonClick == Constants.BUTTON_CLICK_btnCoach )
                {
                     Log.Info( Constants.LOG_TAG, "MainActivity.LoginCompleted - Launch Score Entry" );
                     Intent ScoreEntry = new Intent( this, typeof( ScoreEntry ) );
@@ -627,9 +627,9 @@ namespace LanriVio
                         ScoreEntry.PutExtra( Constants.INTENT_PARAMETER_WarningMsg, e.Result.WarningMsg );
                     }
 
-                    StartActivityForResult( ScoreEntry, Constants.REQUEST_SCORE_ENTRY );
+                    StartActivityForResult( ScoreEntry, Constants.ACTIVITY_REQUEST_Coach );
                }
-               else if ( m_iButtonClick == Constants.BUTTON_MAIN_ADJUDICATOR )
+               else if ( m_iButtonClick == Constants.BUTTON_CLICK_btnAdjudicator )
                {
                     Log.Info( Constants.LOG_TAG, "MainActivity.LoginCompleted - Check Adjudication rights" );
                     // Adjudication needs a rights check after login, and UserRightsCompleted opens
@@ -637,7 +637,7 @@ namespace LanriVio
                     // without it showing.
                     m_oPPRS.UserRightsAsync( m_oVenue.VenueId, m_sUsername );
                }
-               else if ( m_iButtonClick == Constants.BUTTON_MAIN_PHOTOGRAPHER )
+               else if ( m_iButtonClick == Constants.BUTTON_CLICK_btnPhotographer )
                {
                     Log.Info( Constants.LOG_TAG, "MainActivity.LoginCompleted - Launch Photos" );
                     Intent Photos = new Intent( this, typeof( Photos ) );
@@ -651,7 +651,7 @@ namespace LanriVio
                         Photos.PutExtra( Constants.INTENT_PARAMETER_WarningMsg, e.Result.WarningMsg );
                     }
 
-                    StartActivityForResult( Photos, Constants.REQUEST_PHOTOGRAPHY );
+                    StartActivityForResult( Photos, Constants.ACTIVITY_REQUEST_Photographer );
                }
             }
         }
@@ -708,7 +708,7 @@ namespace LanriVio
 
             if ( m_iButtonClick >= 0 )
             {
-                if ( m_iButtonClick == Constants.BUTTON_MAIN_ADJUDICATOR )
+                if ( m_iButtonClick == Constants.BUTTON_CLICK_btnAdjudicator )
                 {
                     if ( m_bAdjudication )
                     {
@@ -720,7 +720,7 @@ namespace LanriVio
                         Adjudicate.PutExtra( Constants.INTENT_PARAMETER_VenueName, m_oVenue.VenueName );
                         Adjudicate.PutExtra( Constants.INTENT_PARAMETER_Username,  m_sUsername );
 
-                        StartActivityForResult( Adjudicate, Constants.REQUEST_ADJUDICATE );
+                        StartActivityForResult( Adjudicate, Constants.ACTIVITY_REQUEST_Adjudicator );
                     }
                     else
                     {

@@ -9,10 +9,6 @@ namespace LanriVio {
 		}
 		
 		public static void UpdateIdValues() {
-			global::Poz1.NFCForms.Droid.Resource.String.ApplicationName = global::LanriVio.Resource.String.ApplicationName;
-			global::Poz1.NFCForms.Droid.Resource.String.Hello = global::LanriVio.Resource.String.Hello;
-			global::Xamarin.Forms.Platform.Resource.String.ApplicationName = global::LanriVio.Resource.String.ApplicationName;
-			global::Xamarin.Forms.Platform.Resource.String.Hello = global::LanriVio.Resource.String.Hello;
 		}
 		
 		public partial class Animation {

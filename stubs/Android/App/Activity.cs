@@ -93,7 +93,11 @@ namespace Android.App
 			Device.Finished (this);
 		}
 
-		public virtual void OnBackPressed () => Finish ();
+		public virtual void OnBackPressed ()
+		{
+			if (!JavaVM.CallJavaSide (this, "onBackPressed"))
+				Finish ();
+		}
 
 		// Lifecycle: a bound activity's Java side runs its own callbacks.
 

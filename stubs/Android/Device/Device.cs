@@ -42,6 +42,8 @@ namespace Stubs.Device
 		public static string AndroidId { get; set; } = "5a1e0000c0ffee01";
 
 		public static event Action<string> Logged;
+		/// <summary>A new start of the app: Java-side state starts again too.</summary>
+		public static event Action Reset;
 
 		/// <summary>Sets up a device for an app: its data and resource folders and its assembly.</summary>
 		public static void Setup (string dataDir, string resourceDir, Assembly appAssembly)
@@ -58,6 +60,10 @@ namespace Stubs.Device
 			UhfTags.Clear ();
 			Online = true;
 			NextCameraImage = null;
+			Reset?.Invoke ();
+			// Like Android's, this app's home (SpecialFolder.Personal) is its own files folder.
+			Directory.CreateDirectory (Path.Combine (dataDir, "files"));
+			Environment.SetEnvironmentVariable ("HOME", Path.Combine (dataDir, "files"));
 			Application.Context = new Application ();
 		}
 

@@ -19,6 +19,13 @@ namespace Stubs.Jni
 		public string Name { get; }
 	}
 
+	/// <summary>A Java-side stand-in object that knows its handle, and so its managed peer.</summary>
+	public abstract class JavaSideObject
+	{
+		public IntPtr Handle { get; internal set; }
+		public Java.Lang.Object Peer => JavaVM.GetPeer (Handle);
+	}
+
 	/// <summary>An object of a Java class that has no stand-in: it only keeps its fields.</summary>
 	public class JavaObject
 	{
@@ -391,6 +398,8 @@ namespace Stubs.Jni
 			lock (sync) {
 				var h = new IntPtr (++next);
 				handles [h.ToInt64 ()] = new Entry { Value = instance };
+				if (instance is JavaSideObject side)
+					side.Handle = h;
 				return h;
 			}
 		}
@@ -398,13 +407,15 @@ namespace Stubs.Jni
 		public static string MemberSignature (IntPtr member) => (ValueOf (member) as JavaMember)?.Signature ?? "()V";
 		public static string ClassName (IntPtr klass) => ClassRef (klass)?.Name;
 
-		/// <summary>Runs a method of the Java-side object behind a managed peer, when it has one.</summary>
-		public static object CallJavaSide (Java.Lang.Object peer, string name, params object[] args)
+		/// <summary>Runs a method of the Java-side object behind a managed peer; false when it has no such method.</summary>
+		public static bool CallJavaSide (Java.Lang.Object peer, string name, params object[] args)
 		{
 			var self = ValueOf (peer.Handle);
 			if (self == null || self.GetType ().GetCustomAttribute<JavaClassAttribute> () == null)
-				return null;
-			return FindMethod (self.GetType (), name, args.Length, false)?.Invoke (self, args);
+				return false;
+			var method = FindMethod (self.GetType (), name, args.Length, false);
+			method?.Invoke (self, args);
+			return method != null;
 		}
 
 		// Fields
