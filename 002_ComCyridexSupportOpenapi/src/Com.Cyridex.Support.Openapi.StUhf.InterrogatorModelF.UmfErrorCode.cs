@@ -159,17 +159,6 @@ namespace Com.Cyridex.Support.Openapi {
 				}
 
 				/// <summary>
-				/// The class is found through FindClass with java_class_handle as the cache. Every
-				/// lookup in this type goes through this property rather than searching for the
-				/// class by name again.
-				/// </summary>
-				internal static IntPtr class_ref {
-					get {
-						return JNIEnv.FindClass ("com/cyridex/support/openapi/StUhf$InterrogatorModelF$UmfErrorCode", ref java_class_handle);
-					}
-				}
-
-				/// <summary>
 				/// ThresholdClass and ThresholdType tell the runtime which Java class and managed
 				/// type this binding stands for when it resolves members.
 				/// </summary>

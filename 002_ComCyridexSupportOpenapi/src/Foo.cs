@@ -5,10 +5,8 @@ using Java.Interop;
 namespace Com.Cyridex.Support.Openapi {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']"
-	[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf", DoNotGenerateAcw=true)]
 	public abstract partial class StUhf : global::Java.Lang.Object {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf$InterrogatorModelDs']"
-		[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf$InterrogatorModelDs", DoNotGenerateAcw=true)]
 		public sealed partial class InterrogatorModelDs : global::Java.Lang.Object {
 			// Metadata.xml XPath class reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf$InterrogatorModelDs$UmdOnIso18k6cKill']"
 			[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf$InterrogatorModelDs$UmdOnIso18k6cKill", DoNotGenerateAcw=true)]

@@ -317,41 +317,6 @@ namespace Com.Cyridex.Support.Openapi
 						id_cancel = JNIEnv.GetMethodID (class_ref, "cancel", "()V");
 					JNIEnv.CallVoidMethod (base.Handle, id_cancel);
 				}
-
-				static IntPtr id_getAccessPasswordFromSingleTag_Lcom_cyridex_support_openapi_StUhf_AccessPassword_;
-
-				static IntPtr id_getKillPasswordFromSingleTag_Lcom_cyridex_support_openapi_StUhf_AccessPassword_;
-
-				static IntPtr id_inventory_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelF_UmfOnNewUiiInventoried_;
-
-				static IntPtr id_inventorySingleTag;
-
-				static IntPtr id_killSingleTag_Lcom_cyridex_support_openapi_StUhf_AccessPassword_Lcom_cyridex_support_openapi_StUhf_KillPassword_;
-
-				static IntPtr id_lockMemSingleTag_Lcom_cyridex_support_openapi_StUhf_AccessPassword_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelF_UmfTagPwdPerm_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelF_UmfTagPwdPerm_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelF_UmfTagMemPerm_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelF_UmfTagMemPerm_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelF_UmfTagMemPerm_;
-
-				static IntPtr id_readDataFromSingleTag_Lcom_cyridex_support_openapi_StUhf_AccessPassword_Lcom_cyridex_support_openapi_StUhf_Bank_II;
-
-				static IntPtr id_readUserDataAndTid_Lcom_cyridex_support_openapi_StUhf_AccessPassword_IILcom_cyridex_support_openapi_StUhf_InterrogatorModelF_UmfTidUserReadResultLisener_;
-
-				static IntPtr id_readUserDataAndTidFromSingleTag_Lcom_cyridex_support_openapi_StUhf_AccessPassword_II;
-
-				static IntPtr id_setAccessPasswordToSingleTag_Lcom_cyridex_support_openapi_StUhf_AccessPassword_Lcom_cyridex_support_openapi_StUhf_AccessPassword_;
-
-				static IntPtr id_setAntennaConfig_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelF_UmfAntennaConfig_;
-
-				static IntPtr id_setKillPasswordToSingleTag_Lcom_cyridex_support_openapi_StUhf_AccessPassword_Lcom_cyridex_support_openapi_StUhf_KillPassword_;
-
-				static IntPtr id_setPostMatchCriteriaAvailable_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelF_UmfPostMatchCriteria_;
-
-				static IntPtr id_setPower_F;
-
-				static IntPtr id_setQueryTagGroup_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelF_UmfQueryTagGroup_;
-
-				static IntPtr id_setSingulationAlgorithm_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelF_UmfSingluationAlgorithm_;
-
-				static IntPtr id_writeDataToSingleTag_Lcom_cyridex_support_openapi_StUhf_AccessPassword_Lcom_cyridex_support_openapi_StUhf_Bank_IarrayB;
-
 			}
 		}
 	}

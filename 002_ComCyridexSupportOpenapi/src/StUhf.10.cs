@@ -3,9 +3,7 @@ using Android.Runtime;
 using Com.Cyridex.Support.Openapi;
 
 namespace Com.Cyridex.Support.Openapi {
-	[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf", DoNotGenerateAcw=true)]
 	public abstract partial class StUhf : global::Java.Lang.Object {
-		[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf$InterrogatorModelB", DoNotGenerateAcw=true)]
 		public abstract partial class InterrogatorModelB : global::Java.Lang.Object {
 			[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf$InterrogatorModelB$UmbSelectionRecord", DoNotGenerateAcw=true)]
 			public sealed partial class UmbSelectionRecord : global::Java.Lang.Object {
@@ -14,6 +12,7 @@ namespace Com.Cyridex.Support.Openapi {
 					[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf$InterrogatorModelB$UmbSelectionRecord$SelectionCommand$Action", DoNotGenerateAcw=true)]
 					public sealed partial class Action : global::Java.Lang.Enum {
 
+						static IntPtr Action0_jfieldId;
 						[global::Android.Runtime.Register ("Action0")]
 						public static global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelB.UmbSelectionRecord.SelectionCommand.Action Action0 {
 							get {
@@ -29,6 +28,7 @@ namespace Com.Cyridex.Support.Openapi {
 							}
 						}
 
+						static IntPtr Action1_jfieldId;
 						[global::Android.Runtime.Register ("Action1")]
 						public static global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelB.UmbSelectionRecord.SelectionCommand.Action Action1 {
 							get {
@@ -38,6 +38,7 @@ namespace Com.Cyridex.Support.Openapi {
 							}
 						}
 
+						static IntPtr Action2_jfieldId;
 						[global::Android.Runtime.Register ("Action2")]
 						public static global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelB.UmbSelectionRecord.SelectionCommand.Action Action2 {
 							get {
@@ -47,6 +48,7 @@ namespace Com.Cyridex.Support.Openapi {
 							}
 						}
 
+						static IntPtr Action3_jfieldId;
 						[global::Android.Runtime.Register ("Action3")]
 						public static global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelB.UmbSelectionRecord.SelectionCommand.Action Action3 {
 							get {
@@ -56,6 +58,7 @@ namespace Com.Cyridex.Support.Openapi {
 							}
 						}
 
+						static IntPtr Action4_jfieldId;
 						[global::Android.Runtime.Register ("Action4")]
 						public static global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelB.UmbSelectionRecord.SelectionCommand.Action Action4 {
 							get {
@@ -65,6 +68,7 @@ namespace Com.Cyridex.Support.Openapi {
 							}
 						}
 
+						static IntPtr Action5_jfieldId;
 						[global::Android.Runtime.Register ("Action5")]
 						public static global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelB.UmbSelectionRecord.SelectionCommand.Action Action5 {
 							get {
@@ -74,6 +78,7 @@ namespace Com.Cyridex.Support.Openapi {
 							}
 						}
 
+						static IntPtr Action6_jfieldId;
 						[global::Android.Runtime.Register ("Action6")]
 						public static global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelB.UmbSelectionRecord.SelectionCommand.Action Action6 {
 							get {
@@ -83,6 +88,7 @@ namespace Com.Cyridex.Support.Openapi {
 							}
 						}
 
+						static IntPtr Action7_jfieldId;
 						[global::Android.Runtime.Register ("Action7")]
 						public static global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelB.UmbSelectionRecord.SelectionCommand.Action Action7 {
 							get {
@@ -122,6 +128,7 @@ namespace Com.Cyridex.Support.Openapi {
 						internal Action (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 						{
 						}
+						static IntPtr id_getByte;
 						/// <summary>
 						/// The byte code this constant stands for on the reader's side. It is
 						/// signed as in Java, so codes of 0x80 and above read as negative numbers.
@@ -137,6 +144,7 @@ namespace Com.Cyridex.Support.Openapi {
 							}
 						}
 
+						static IntPtr id_ValueOf_B;
 						[Register ("ValueOf", "(B)Lcom/cyridex/support/openapi/StUhf$InterrogatorModelB$UmbSelectionRecord$SelectionCommand$Action;", "")]
 						public static unsafe global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelB.UmbSelectionRecord.SelectionCommand.Action ValueOf (sbyte p0)
 						{
@@ -154,6 +162,7 @@ namespace Com.Cyridex.Support.Openapi {
 							return global::Java.Lang.Object.GetObject<global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelB.UmbSelectionRecord.SelectionCommand.Action> (JNIEnv.CallStaticObjectMethod  (class_ref, id_ValueOf_B, __args), JniHandleOwnership.TransferLocalRef);
 						}
 
+						static IntPtr id_valueOf_Ljava_lang_String_;
 						[Register ("valueOf", "(Ljava/lang/String;)Lcom/cyridex/support/openapi/StUhf$InterrogatorModelB$UmbSelectionRecord$SelectionCommand$Action;", "")]
 						public static unsafe global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelB.UmbSelectionRecord.SelectionCommand.Action ValueOf (string p0)
 						{
@@ -175,6 +184,7 @@ namespace Com.Cyridex.Support.Openapi {
 							}
 						}
 
+						static IntPtr id_values;
 						[Register ("values", "()[Lcom/cyridex/support/openapi/StUhf$InterrogatorModelB$UmbSelectionRecord$SelectionCommand$Action;", "")]
 						public static unsafe global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelB.UmbSelectionRecord.SelectionCommand.Action[] Values ()
 						{

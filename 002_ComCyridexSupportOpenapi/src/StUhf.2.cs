@@ -5,6 +5,7 @@ using Java.Interop;
 namespace Com.Cyridex.Support.Openapi {
 	public abstract partial class StUhf : global::Java.Lang.Object {
 
+		static IntPtr id_isCrcSupportable;
 		/// <summary>
 		/// Not virtual and always called through the cached ID, so a managed subclass cannot
 		/// override this value.
@@ -20,6 +21,7 @@ namespace Com.Cyridex.Support.Openapi {
 			}
 		}
 
+		static Delegate cb_isReady;
 #pragma warning disable 0169
 		/// <summary>
 		/// The delegate is built once and cached in a static field so it stays reachable while Java
@@ -44,6 +46,7 @@ namespace Com.Cyridex.Support.Openapi {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_isReady;
 		public virtual bool IsReady {
 			[Register ("isReady", "()Z", "GetIsReadyHandler")]
 			get  {
@@ -60,6 +63,7 @@ namespace Com.Cyridex.Support.Openapi {
 			}
 		}
 
+		static Delegate cb_getPower;
 #pragma warning disable 0169
 		static Delegate GetGetPowerHandler ()
 		{
@@ -77,6 +81,7 @@ namespace Com.Cyridex.Support.Openapi {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getPower;
 		/// <summary>
 		/// Boxed Integer rather than int, so the result may be null and callers must check before
 		/// unboxing.
@@ -93,6 +98,7 @@ namespace Com.Cyridex.Support.Openapi {
 			}
 		}
 
+		static IntPtr id_getUhfInstance;
 		/// <summary>
 		/// Static accessor for the reader instance; the Java side decides whether it is shared and
 		/// when it exists.
@@ -110,6 +116,7 @@ namespace Com.Cyridex.Support.Openapi {
 			}
 		}
 
+		static IntPtr id__throwUnsupportedFunctionException;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']/method[@name='_throwUnsupportedFunctionException' and count(parameter)=0]"
 		[Register ("_throwUnsupportedFunctionException", "()V", "")]
 		protected void _throwUnsupportedFunctionException ()
@@ -121,6 +128,7 @@ namespace Com.Cyridex.Support.Openapi {
 			JNIEnv.CallVoidMethod (Handle, id__throwUnsupportedFunctionException);
 		}
 
+		static Delegate cb_addFilter_ILcom_cyridex_support_openapi_StUhf_InterrogatorModelB_UmbSelectionRecord_SelectionCommand_;
 #pragma warning disable 0169
 		static Delegate GetAddFilter_ILcom_cyridex_support_openapi_StUhf_InterrogatorModelB_UmbSelectionRecord_SelectionCommand_Handler ()
 		{
@@ -140,6 +148,7 @@ namespace Com.Cyridex.Support.Openapi {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_addFilter_ILcom_cyridex_support_openapi_StUhf_InterrogatorModelB_UmbSelectionRecord_SelectionCommand_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']/method[@name='addFilter' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='com.cyridex.support.openapi.StUhf.InterrogatorModelB.UmbSelectionRecord.SelectionCommand']"
 		[Register ("addFilter", "(ILcom/cyridex/support/openapi/StUhf$InterrogatorModelB$UmbSelectionRecord$SelectionCommand;)Z", "GetAddFilter_ILcom_cyridex_support_openapi_StUhf_InterrogatorModelB_UmbSelectionRecord_SelectionCommand_Handler")]
 		[Obsolete ("deprecated")]
@@ -162,6 +171,7 @@ namespace Com.Cyridex.Support.Openapi {
 			return __ret;
 		}
 
+		static Delegate cb_deleteFilterByIndex_I;
 #pragma warning disable 0169
 		static Delegate GetDeleteFilterByIndex_IHandler ()
 		{
@@ -179,6 +189,7 @@ namespace Com.Cyridex.Support.Openapi {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_deleteFilterByIndex_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']/method[@name='deleteFilterByIndex' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("deleteFilterByIndex", "(I)Ljava/lang/Boolean;", "GetDeleteFilterByIndex_IHandler")]
 		[Obsolete ("deprecated")]
@@ -194,6 +205,7 @@ namespace Com.Cyridex.Support.Openapi {
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deleteFilterByIndex", "(I)Ljava/lang/Boolean;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
+		static Delegate cb_disableMaskSettings;
 #pragma warning disable 0169
 		static Delegate GetDisableMaskSettingsHandler ()
 		{
@@ -209,6 +221,7 @@ namespace Com.Cyridex.Support.Openapi {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_disableMaskSettings;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']/method[@name='disableMaskSettings' and count(parameter)=0]"
 		[Register ("disableMaskSettings", "()Ljava/lang/Boolean;", "GetDisableMaskSettingsHandler")]
 		public virtual global::Java.Lang.Boolean DisableMaskSettings ()
@@ -221,6 +234,7 @@ namespace Com.Cyridex.Support.Openapi {
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "disableMaskSettings", "()Ljava/lang/Boolean;")), JniHandleOwnership.TransferLocalRef);
 		}
 
+		static Delegate cb_enterSleepMode;
 #pragma warning disable 0169
 		static Delegate GetEnterSleepModeHandler ()
 		{
@@ -237,6 +251,7 @@ namespace Com.Cyridex.Support.Openapi {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_enterSleepMode;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']/method[@name='enterSleepMode' and count(parameter)=0]"
 		[Register ("enterSleepMode", "()Z", "GetEnterSleepModeHandler")]
 		[Obsolete ("deprecated")]
@@ -250,6 +265,7 @@ namespace Com.Cyridex.Support.Openapi {
 				return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "enterSleepMode", "()Z"));
 		}
 
+		static Delegate cb_eraseDataByUii_Lcom_cyridex_support_openapi_StUhf_AccessPassword_Lcom_cyridex_support_openapi_StUhf_Bank_IBLcom_cyridex_support_openapi_StUhf_UII_;
 #pragma warning disable 0169
 		static Delegate GetEraseDataByUii_Lcom_cyridex_support_openapi_StUhf_AccessPassword_Lcom_cyridex_support_openapi_StUhf_Bank_IBLcom_cyridex_support_openapi_StUhf_UII_Handler ()
 		{
@@ -273,6 +289,7 @@ namespace Com.Cyridex.Support.Openapi {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_eraseDataByUii_Lcom_cyridex_support_openapi_StUhf_AccessPassword_Lcom_cyridex_support_openapi_StUhf_Bank_IBLcom_cyridex_support_openapi_StUhf_UII_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']/method[@name='eraseDataByUii' and count(parameter)=5 and parameter[1][@type='com.cyridex.support.openapi.StUhf.AccessPassword'] and parameter[2][@type='com.cyridex.support.openapi.StUhf.Bank'] and parameter[3][@type='int'] and parameter[4][@type='byte'] and parameter[5][@type='com.cyridex.support.openapi.StUhf.UII']"
 		[Register ("eraseDataByUii", "(Lcom/cyridex/support/openapi/StUhf$AccessPassword;Lcom/cyridex/support/openapi/StUhf$Bank;IBLcom/cyridex/support/openapi/StUhf$UII;)Lcom/cyridex/support/openapi/StUhf$Result$EraseResult;", "GetEraseDataByUii_Lcom_cyridex_support_openapi_StUhf_AccessPassword_Lcom_cyridex_support_openapi_StUhf_Bank_IBLcom_cyridex_support_openapi_StUhf_UII_Handler")]
 		public virtual unsafe global::Com.Cyridex.Support.Openapi.StUhf.Result.EraseResult EraseDataByUii (global::Com.Cyridex.Support.Openapi.StUhf.AccessPassword p0, global::Com.Cyridex.Support.Openapi.StUhf.Bank p1, int p2, sbyte p3, global::Com.Cyridex.Support.Openapi.StUhf.UII p4)
@@ -295,6 +312,7 @@ namespace Com.Cyridex.Support.Openapi {
 			return __ret;
 		}
 
+		static Delegate cb_eraseDataFromSingleTag_Lcom_cyridex_support_openapi_StUhf_AccessPassword_Lcom_cyridex_support_openapi_StUhf_Bank_IB;
 #pragma warning disable 0169
 		static Delegate GetEraseDataFromSingleTag_Lcom_cyridex_support_openapi_StUhf_AccessPassword_Lcom_cyridex_support_openapi_StUhf_Bank_IBHandler ()
 		{
@@ -316,6 +334,7 @@ namespace Com.Cyridex.Support.Openapi {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_eraseDataFromSingleTag_Lcom_cyridex_support_openapi_StUhf_AccessPassword_Lcom_cyridex_support_openapi_StUhf_Bank_IB;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']/method[@name='eraseDataFromSingleTag' and count(parameter)=4 and parameter[1][@type='com.cyridex.support.openapi.StUhf.AccessPassword'] and parameter[2][@type='com.cyridex.support.openapi.StUhf.Bank'] and parameter[3][@type='int'] and parameter[4][@type='byte']"
 		[Register ("eraseDataFromSingleTag", "(Lcom/cyridex/support/openapi/StUhf$AccessPassword;Lcom/cyridex/support/openapi/StUhf$Bank;IB)Lcom/cyridex/support/openapi/StUhf$Result$EraseResult;", "GetEraseDataFromSingleTag_Lcom_cyridex_support_openapi_StUhf_AccessPassword_Lcom_cyridex_support_openapi_StUhf_Bank_IBHandler")]
 		public virtual unsafe global::Com.Cyridex.Support.Openapi.StUhf.Result.EraseResult EraseDataFromSingleTag (global::Com.Cyridex.Support.Openapi.StUhf.AccessPassword p0, global::Com.Cyridex.Support.Openapi.StUhf.Bank p1, int p2, sbyte p3)
@@ -335,6 +354,7 @@ namespace Com.Cyridex.Support.Openapi {
 			return __ret;
 		}
 
+		static Delegate cb_getAccessPasswordFromSingleTag_Lcom_cyridex_support_openapi_StUhf_AccessPassword_;
 #pragma warning disable 0169
 		static Delegate GetGetAccessPasswordFromSingleTag_Lcom_cyridex_support_openapi_StUhf_AccessPassword_Handler ()
 		{
@@ -355,6 +375,7 @@ namespace Com.Cyridex.Support.Openapi {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getAccessPasswordFromSingleTag_Lcom_cyridex_support_openapi_StUhf_AccessPassword_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']/method[@name='getAccessPasswordFromSingleTag' and count(parameter)=1 and parameter[1][@type='com.cyridex.support.openapi.StUhf.AccessPassword']"
 		[Register ("getAccessPasswordFromSingleTag", "(Lcom/cyridex/support/openapi/StUhf$AccessPassword;)Lcom/cyridex/support/openapi/StUhf$Result$GetAccessPasswordResult;", "GetGetAccessPasswordFromSingleTag_Lcom_cyridex_support_openapi_StUhf_AccessPassword_Handler")]
 		public virtual unsafe global::Com.Cyridex.Support.Openapi.StUhf.Result.GetAccessPasswordResult GetAccessPasswordFromSingleTag (global::Com.Cyridex.Support.Openapi.StUhf.AccessPassword p0)
@@ -371,6 +392,7 @@ namespace Com.Cyridex.Support.Openapi {
 			return __ret;
 		}
 
+		static Delegate cb_getFilterByIndex_II;
 #pragma warning disable 0169
 		static Delegate GetGetFilterByIndex_IIHandler ()
 		{
@@ -388,6 +410,7 @@ namespace Com.Cyridex.Support.Openapi {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getFilterByIndex_II;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']/method[@name='getFilterByIndex' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		[Register ("getFilterByIndex", "(II)[Lcom/cyridex/support/openapi/StUhf$InterrogatorModelB$UmbSelectionRecord;", "GetGetFilterByIndex_IIHandler")]
 		[Obsolete ("deprecated")]
@@ -404,6 +427,7 @@ namespace Com.Cyridex.Support.Openapi {
 				return (global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelB.UmbSelectionRecord[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getFilterByIndex", "(II)[Lcom/cyridex/support/openapi/StUhf$InterrogatorModelB$UmbSelectionRecord;"), __args), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelB.UmbSelectionRecord));
 		}
 
+		static Delegate cb_getFrequency;
 #pragma warning disable 0169
 		static Delegate GetGetFrequencyHandler ()
 		{
@@ -420,6 +444,7 @@ namespace Com.Cyridex.Support.Openapi {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getFrequency;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']/method[@name='getFrequency' and count(parameter)=0]"
 		[Register ("getFrequency", "()Lcom/cyridex/support/openapi/StUhf$Frequency;", "GetGetFrequencyHandler")]
 		[Obsolete ("deprecated")]

@@ -3,15 +3,12 @@ using Android.Runtime;
 
 namespace Com.Cyridex.Support.Openapi {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']"
-	[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf", DoNotGenerateAcw=true)]
 	public abstract partial class StUhf : global::Java.Lang.Object {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelDs']"
-		[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf$InterrogatorModelDs", DoNotGenerateAcw=true)]
 		public sealed partial class InterrogatorModelDs : global::Java.Lang.Object {
 
 			// Metadata.xml XPath interface reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelDs.InterrogatorModelD1']"
-			[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf$InterrogatorModelDs$InterrogatorModelD1", DoNotGenerateAcw=true)]
 			internal partial class InterrogatorModelD1Invoker : global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.InterrogatorModelD1 {
 
 				/// <summary>
@@ -353,121 +350,30 @@ namespace Com.Cyridex.Support.Openapi {
 				public abstract global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.UmdIso18k6bQueryLockResult Iso18k6bQueryLock (global::Com.Cyridex.Support.Openapi.StUhf.UID p0, int p1);
 
 				static Delegate cb_iso18k6bRead_Lcom_cyridex_support_openapi_StUhf_UID_II;
-#pragma warning disable 0169
-				static Delegate GetIso18k6bRead_Lcom_cyridex_support_openapi_StUhf_UID_IIHandler ()
-				{
-					if (cb_iso18k6bRead_Lcom_cyridex_support_openapi_StUhf_UID_II == null)
-						cb_iso18k6bRead_Lcom_cyridex_support_openapi_StUhf_UID_II = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int, int, IntPtr>) n_Iso18k6bRead_Lcom_cyridex_support_openapi_StUhf_UID_II);
-					return cb_iso18k6bRead_Lcom_cyridex_support_openapi_StUhf_UID_II;
-				}
-
-				/// <summary>
-				/// The two ints are passed in the same order Java supplied them to the managed
-				/// Iso18k6bRead.
-				/// </summary>
-				static IntPtr n_Iso18k6bRead_Lcom_cyridex_support_openapi_StUhf_UID_II (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2)
-				{
-					global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.InterrogatorModelD2 __this = global::Java.Lang.Object.GetObject<global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.InterrogatorModelD2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-					global::Com.Cyridex.Support.Openapi.StUhf.UID p0 = global::Java.Lang.Object.GetObject<global::Com.Cyridex.Support.Openapi.StUhf.UID> (native_p0, JniHandleOwnership.DoNotTransfer);
-					return JNIEnv.ToLocalJniHandle (__this.Iso18k6bRead (p0, p1, p2));
-				}
-#pragma warning restore 0169
 
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelDs.InterrogatorModelD2']/method[@name='iso18k6bRead' and count(parameter)=3 and parameter[1][@type='com.cyridex.support.openapi.StUhf.UID'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
 				[global::Android.Runtime.Register ("iso18k6bRead", "(Lcom/cyridex/support/openapi/StUhf$UID;II)Lcom/cyridex/support/openapi/StUhf$InterrogatorModelDs$UmdIso18k6bReadResult;", "GetIso18k6bRead_Lcom_cyridex_support_openapi_StUhf_UID_IIHandler")]
 				public abstract global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.UmdIso18k6bReadResult Iso18k6bRead (global::Com.Cyridex.Support.Openapi.StUhf.UID p0, int p1, int p2);
 
 				static Delegate cb_iso18k6bWrite_Lcom_cyridex_support_openapi_StUhf_UID_IarrayB;
-#pragma warning disable 0169
-				static Delegate GetIso18k6bWrite_Lcom_cyridex_support_openapi_StUhf_UID_IarrayBHandler ()
-				{
-					if (cb_iso18k6bWrite_Lcom_cyridex_support_openapi_StUhf_UID_IarrayB == null)
-						cb_iso18k6bWrite_Lcom_cyridex_support_openapi_StUhf_UID_IarrayB = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int, IntPtr, IntPtr>) n_Iso18k6bWrite_Lcom_cyridex_support_openapi_StUhf_UID_IarrayB);
-					return cb_iso18k6bWrite_Lcom_cyridex_support_openapi_StUhf_UID_IarrayB;
-				}
-
-				static IntPtr n_Iso18k6bWrite_Lcom_cyridex_support_openapi_StUhf_UID_IarrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, IntPtr native_p2)
-				{
-					global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.InterrogatorModelD2 __this = global::Java.Lang.Object.GetObject<global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.InterrogatorModelD2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-					global::Com.Cyridex.Support.Openapi.StUhf.UID p0 = global::Java.Lang.Object.GetObject<global::Com.Cyridex.Support.Openapi.StUhf.UID> (native_p0, JniHandleOwnership.DoNotTransfer);
-					// The Java byte array is copied into a new managed array; changes the managed
-					// implementation makes to p2 are not copied back to Java.
-					byte[] p2 = (byte[]) JNIEnv.GetArray (native_p2, JniHandleOwnership.DoNotTransfer, typeof (byte));
-					// The result object is converted to a local reference that the Java caller
-					// owns; a null result reaches Java as null.
-					return JNIEnv.ToLocalJniHandle (__this.Iso18k6bWrite (p0, p1, p2));
-				}
-#pragma warning restore 0169
 
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelDs.InterrogatorModelD2']/method[@name='iso18k6bWrite' and count(parameter)=3 and parameter[1][@type='com.cyridex.support.openapi.StUhf.UID'] and parameter[2][@type='int'] and parameter[3][@type='byte[]']]"
 				[global::Android.Runtime.Register ("iso18k6bWrite", "(Lcom/cyridex/support/openapi/StUhf$UID;I[B)Lcom/cyridex/support/openapi/StUhf$InterrogatorModelDs$UmdIso18k6bWriteResult;", "GetIso18k6bWrite_Lcom_cyridex_support_openapi_StUhf_UID_IarrayBHandler")]
 				public abstract global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.UmdIso18k6bWriteResult Iso18k6bWrite (global::Com.Cyridex.Support.Openapi.StUhf.UID p0, int p1, byte[] p2);
 
 				static Delegate cb_iso18k6cGetAccessEpcMatch;
-#pragma warning disable 0169
-				static Delegate GetIso18k6cGetAccessEpcMatchHandler ()
-				{
-					if (cb_iso18k6cGetAccessEpcMatch == null)
-						cb_iso18k6cGetAccessEpcMatch = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_Iso18k6cGetAccessEpcMatch);
-					return cb_iso18k6cGetAccessEpcMatch;
-				}
-
-				static IntPtr n_Iso18k6cGetAccessEpcMatch (IntPtr jnienv, IntPtr native__this)
-				{
-					global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.InterrogatorModelD2 __this = global::Java.Lang.Object.GetObject<global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.InterrogatorModelD2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-					// The current EPC match setting is handed to Java as a new local reference, or
-					// as null when none is returned.
-					return JNIEnv.ToLocalJniHandle (__this.Iso18k6cGetAccessEpcMatch ());
-				}
-#pragma warning restore 0169
 
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelDs.InterrogatorModelD2']/method[@name='iso18k6cGetAccessEpcMatch' and count(parameter)=0]"
 				[global::Android.Runtime.Register ("iso18k6cGetAccessEpcMatch", "()Lcom/cyridex/support/openapi/StUhf$InterrogatorModelDs$UmdEpcMatchSetting;", "GetIso18k6cGetAccessEpcMatchHandler")]
 				public abstract global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.UmdEpcMatchSetting Iso18k6cGetAccessEpcMatch ();
 
 				static Delegate cb_iso18k6cSetAccessEpcMatch_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelDs_UmdEpcMatchSetting_;
-#pragma warning disable 0169
-				static Delegate GetIso18k6cSetAccessEpcMatch_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelDs_UmdEpcMatchSetting_Handler ()
-				{
-					if (cb_iso18k6cSetAccessEpcMatch_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelDs_UmdEpcMatchSetting_ == null)
-						cb_iso18k6cSetAccessEpcMatch_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelDs_UmdEpcMatchSetting_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Iso18k6cSetAccessEpcMatch_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelDs_UmdEpcMatchSetting_);
-					return cb_iso18k6cSetAccessEpcMatch_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelDs_UmdEpcMatchSetting_;
-				}
-
-				/// <summary>
-				/// The setting argument is borrowed from Java for this call only and is not owned
-				/// by the wrapper.
-				/// </summary>
-				static IntPtr n_Iso18k6cSetAccessEpcMatch_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelDs_UmdEpcMatchSetting_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-				{
-					global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.InterrogatorModelD2 __this = global::Java.Lang.Object.GetObject<global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.InterrogatorModelD2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-					global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.UmdEpcMatchSetting p0 = global::Java.Lang.Object.GetObject<global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.UmdEpcMatchSetting> (native_p0, JniHandleOwnership.DoNotTransfer);
-					return JNIEnv.ToLocalJniHandle (__this.Iso18k6cSetAccessEpcMatch (p0));
-				}
-#pragma warning restore 0169
 
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelDs.InterrogatorModelD2']/method[@name='iso18k6cSetAccessEpcMatch' and count(parameter)=1 and parameter[1][@type='com.cyridex.support.openapi.StUhf.InterrogatorModelDs.UmdEpcMatchSetting']]"
 				[global::Android.Runtime.Register ("iso18k6cSetAccessEpcMatch", "(Lcom/cyridex/support/openapi/StUhf$InterrogatorModelDs$UmdEpcMatchSetting;)Ljava/lang/Boolean;", "GetIso18k6cSetAccessEpcMatch_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelDs_UmdEpcMatchSetting_Handler")]
 				public abstract global::Java.Lang.Boolean Iso18k6cSetAccessEpcMatch (global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.UmdEpcMatchSetting p0);
 
 				static Delegate cb_setLinkProfile_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelDs_UmdLinkProfile_;
-#pragma warning disable 0169
-				static Delegate GetSetLinkProfile_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelDs_UmdLinkProfile_Handler ()
-				{
-					if (cb_setLinkProfile_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelDs_UmdLinkProfile_ == null)
-						cb_setLinkProfile_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelDs_UmdLinkProfile_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_SetLinkProfile_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelDs_UmdLinkProfile_);
-					return cb_setLinkProfile_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelDs_UmdLinkProfile_;
-				}
-
-				static IntPtr n_SetLinkProfile_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelDs_UmdLinkProfile_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-				{
-					global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.InterrogatorModelD2 __this = global::Java.Lang.Object.GetObject<global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.InterrogatorModelD2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-					global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.UmdLinkProfile p0 = global::Java.Lang.Object.GetObject<global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.UmdLinkProfile> (native_p0, JniHandleOwnership.DoNotTransfer);
-					// The Boolean result tells Java whether the profile was applied; null maps to
-					// a null Java Boolean.
-					return JNIEnv.ToLocalJniHandle (__this.SetLinkProfile (p0));
-				}
-#pragma warning restore 0169
 
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelDs.InterrogatorModelD2']/method[@name='setLinkProfile' and count(parameter)=1 and parameter[1][@type='com.cyridex.support.openapi.StUhf.InterrogatorModelDs.UmdLinkProfile']]"
 				[global::Android.Runtime.Register ("setLinkProfile", "(Lcom/cyridex/support/openapi/StUhf$InterrogatorModelDs$UmdLinkProfile;)Ljava/lang/Boolean;", "GetSetLinkProfile_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelDs_UmdLinkProfile_Handler")]
@@ -475,48 +381,12 @@ namespace Com.Cyridex.Support.Openapi {
 
 
 				static Delegate cb_setOutputPower_I;
-#pragma warning disable 0169
-				static Delegate GetSetOutputPower_IHandler ()
-				{
-					if (cb_setOutputPower_I == null)
-						cb_setOutputPower_I = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int, IntPtr>) n_SetOutputPower_I);
-					return cb_setOutputPower_I;
-				}
-
-				/// <summary>
-				/// This handler serves Java calls of setOutputPower on a managed subclass, while
-				/// the D1 invoker above makes the opposite call into Java.
-				/// </summary>
-				static IntPtr n_SetOutputPower_I (IntPtr jnienv, IntPtr native__this, int p0)
-				{
-					global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.InterrogatorModelD2 __this = global::Java.Lang.Object.GetObject<global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.InterrogatorModelD2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-					return JNIEnv.ToLocalJniHandle (__this.SetOutputPower (p0));
-				}
-#pragma warning restore 0169
 
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelDs.InterrogatorModelD2']/method[@name='setOutputPower' and count(parameter)=1 and parameter[1][@type='int']]"
 				[global::Android.Runtime.Register ("setOutputPower", "(I)Ljava/lang/Boolean;", "GetSetOutputPower_IHandler")]
 				public abstract override global::Java.Lang.Boolean SetOutputPower (int p0);
 
 				static Delegate cb_setOutputPowerTemporarily_I;
-#pragma warning disable 0169
-				static Delegate GetSetOutputPowerTemporarily_IHandler ()
-				{
-					if (cb_setOutputPowerTemporarily_I == null)
-						cb_setOutputPowerTemporarily_I = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int, IntPtr>) n_SetOutputPowerTemporarily_I);
-					return cb_setOutputPowerTemporarily_I;
-				}
-
-				/// <summary>
-				/// This handler is kept separate from setOutputPower because the two map to
-				/// different Java methods with the same signature.
-				/// </summary>
-				static IntPtr n_SetOutputPowerTemporarily_I (IntPtr jnienv, IntPtr native__this, int p0)
-				{
-					global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.InterrogatorModelD2 __this = global::Java.Lang.Object.GetObject<global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.InterrogatorModelD2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-					return JNIEnv.ToLocalJniHandle (__this.SetOutputPowerTemporarily (p0));
-				}
-#pragma warning restore 0169
 
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelDs.InterrogatorModelD2']/method[@name='setOutputPowerTemporarily' and count(parameter)=1 and parameter[1][@type='int']]"
 				[global::Android.Runtime.Register ("setOutputPowerTemporarily", "(I)Ljava/lang/Boolean;", "GetSetOutputPowerTemporarily_IHandler")]

@@ -6,17 +6,14 @@ namespace Com.Cyridex.Support.Openapi
 	/// <java-name>
 	/// com/cyridex/support/openapi/StUhf
 	/// </java-name>
-	[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf", DoNotGenerateAcw=true)]
 	public abstract partial class StUhf : global::Java.Lang.Object {
 		/// <java-name>
 		/// com/cyridex/support/openapi/StUhf$InterrogatorModelDs
 		/// </java-name>
-		[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf$InterrogatorModelDs", DoNotGenerateAcw=true)]
 		public sealed partial class InterrogatorModelDs : global::Java.Lang.Object {
 			/// <java-name>
 			/// com/cyridex/support/openapi/StUhf$InterrogatorModelDs$UmdLockType
 			/// </java-name>
-			[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf$InterrogatorModelDs$UmdLockType", DoNotGenerateAcw=true)]
 			public sealed partial class UmdLockType : global::Java.Lang.Enum {
 
 
@@ -496,10 +493,6 @@ namespace Com.Cyridex.Support.Openapi
 					__args [1] = new JValue (p1);
 					JNIEnv.CallVoidMethod  (Handle, id_onFinishedSuccessfully_II, __args);
 				}
-
-				static IntPtr id_onFinishedWithError_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelDs_UmdErrorCode_;
-
-				static IntPtr id_onTagInventory_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelDs_UmdOnIso18k6bInventory_Iso18k6bInventoryResult_I;
 
 			}
 		}

@@ -5,7 +5,6 @@ using System;
 
 namespace Com.Cyridex.Support.Openapi
 {
-	[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf", DoNotGenerateAcw=true)]
 	public abstract partial class StUhf : Java.Lang.Object {
 
 	}

@@ -405,28 +405,6 @@ namespace Com.Cyridex.Support.Openapi {
 			}
 
 			protected UmdOnIso18k6cWrite (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-				/// <summary>
-				/// Stays zero until a base-type constructor resolves it.
-				/// </summary>
-				static IntPtr id_ctor;
-
-				/// <summary>
-				/// Stays null until the matching handler getter first creates the delegate.
-				/// </summary>
-				static Delegate cb_onFailed_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelDs_UmdErrorCode_;
-
-				static Delegate cb_onTagWrite_ILcom_cyridex_support_openapi_StUhf_UII_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelDs_UmdErrorCode_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelDs_UmdFrequencyPoint_Ljava_lang_Integer_I;
-
-				[global::Android.Runtime.Register ("onFailed", "(Lcom/cyridex/support/openapi/StUhf$InterrogatorModelDs$UmdErrorCode;)V", "GetOnFailed_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelDs_UmdErrorCode_Handler")]
-				public abstract void OnFailed (global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.UmdErrorCode p0);
-
-				/// <summary>
-				/// Write result callback: reports the tag, a per-tag error code, the frequency
-				/// point, a boxed Integer that may be null, and two int values.
-				/// </summary>
-				[global::Android.Runtime.Register ("onTagWrite", "(ILcom/cyridex/support/openapi/StUhf$UII;Lcom/cyridex/support/openapi/StUhf$InterrogatorModelDs$UmdErrorCode;Lcom/cyridex/support/openapi/StUhf$InterrogatorModelDs$UmdFrequencyPoint;Ljava/lang/Integer;I)V", "GetOnTagWrite_ILcom_cyridex_support_openapi_StUhf_UII_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelDs_UmdErrorCode_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelDs_UmdFrequencyPoint_Ljava_lang_Integer_IHandler")]
-				public abstract void OnTagWrite (int p0, global::Com.Cyridex.Support.Openapi.StUhf.UII p1, global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.UmdErrorCode p2, global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.UmdFrequencyPoint p3, global::Java.Lang.Integer p4, int p5);
 }
 
 		}

@@ -4,11 +4,9 @@ using Java.Interop;
 namespace Com.Cyridex.Support.Openapi
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']"
-    [global::Android.Runtime.Register("com/cyridex/support/openapi/StUhf", DoNotGenerateAcw = true)]
     public abstract partial class StUhf : global::Java.Lang.Object
     {
         // Metadata.xml XPath class reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelDs']"
-        [global::Android.Runtime.Register("com/cyridex/support/openapi/StUhf$InterrogatorModelDs", DoNotGenerateAcw = true)]
         public sealed partial class InterrogatorModelDs : global::Java.Lang.Object
         {
             // Metadata.xml XPath class reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelDs.UmdRssi']"
@@ -142,15 +140,6 @@ namespace Com.Cyridex.Support.Openapi
                 }
 
                 /// <summary>
-                /// FindClass fills java_class_handle on first use and returns the cached handle
-                /// afterwards, so every getter and method below shares one class lookup.
-                /// </summary>
-                internal static IntPtr class_ref
-                {
-                    get { return JNIEnv.FindClass("com/cyridex/support/openapi/StUhf$InterrogatorModelDs$UmdRssi", ref java_class_handle); }
-                }
-
-                /// <summary>
                 /// The binding runtime compares this with the runtime class of an instance to
                 /// decide whether a call comes from a managed subclass. Because the type is sealed,
                 /// the answer is always this class.
@@ -174,79 +163,6 @@ namespace Com.Cyridex.Support.Openapi
                 /// whether this wrapper frees the handle.
                 /// </summary>
                 internal UmdRssi(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-
-                /// <summary>
-                /// Java byte is signed, so protocol bytes of 0x80 and above come back negative
-                /// here. Mask with 0xFF to get the 0 to 255 form.
-                /// </summary>
-                public sbyte Byte
-                {
-                    // Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelDs.UmdRssi']/method[@name='getByte' and count(parameter)=0]"
-                    [Register("getByte", "()B", "GetGetByteHandler")]
-                    get
-                    {
-                        // Method IDs are cached the same way as field IDs: looked up once, then
-                        // reused.
-                        if (id_getByte == IntPtr.Zero)
-                            id_getByte = JNIEnv.GetMethodID(class_ref, "getByte", "()B");
-                        return JNIEnv.CallByteMethod(((global::Java.Lang.Object)this).Handle, id_getByte);
-                    }
-                }
-
-                /// <summary>
-                /// The threshold as a whole number read from the Java side, separate from the
-                /// protocol byte in Byte; the two are not derived from each other here.
-                /// </summary>
-                public int RssiByDbm
-                {
-                    // Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelDs.UmdRssi']/method[@name='getRssiByDbm' and count(parameter)=0]"
-                    [Register("getRssiByDbm", "()I", "GetGetRssiByDbmHandler")]
-                    get
-                    {
-                        if (id_getRssiByDbm == IntPtr.Zero)
-                            id_getRssiByDbm = JNIEnv.GetMethodID(class_ref, "getRssiByDbm", "()I");
-                        return JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_getRssiByDbm);
-                    }
-                }
-
-                // Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelDs.UmdRssi']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-                [Register("valueOf", "(Ljava/lang/String;)Lcom/cyridex/support/openapi/StUhf$InterrogatorModelDs$UmdRssi;", "")]
-                public static unsafe global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.UmdRssi ValueOf(string p0)
-                {
-                    if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-                        id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID(class_ref, "valueOf", "(Ljava/lang/String;)Lcom/cyridex/support/openapi/StUhf$InterrogatorModelDs$UmdRssi;");
-                    // The Java string is a JNI local reference owned by this method, so it must be
-                    // released here; the returned enum is a separate reference and is not
-                    // affected.
-                    IntPtr native_p0 = JNIEnv.NewString(p0);
-                    try {
-                        // One JValue per Java parameter. The stack buffer lives only for this
-                        // call, which is all JNI needs.
-                        JValue* __args = stackalloc JValue [1];
-                        __args [0] = new JValue (native_p0);
-                        // TransferLocalRef hands the returned local reference to the wrapper,
-                        // which frees it; do not delete it again here.
-                        return global::Java.Lang.Object.GetObject<global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.UmdRssi>(JNIEnv.CallStaticObjectMethod(class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-                    } finally {
-                        // Runs even when valueOf throws, so an unknown name never leaks the local
-                        // reference. Java's Enum.valueOf rejects names that match no constant
-                        // exactly, case included.
-                        JNIEnv.DeleteLocalRef (native_p0);
-                    }
-                }
-
-                // Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelDs.UmdRssi']/method[@name='values' and count(parameter)=0]"
-                [Register("values", "()[Lcom/cyridex/support/openapi/StUhf$InterrogatorModelDs$UmdRssi;", "")]
-                public static global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.UmdRssi[] Values()
-                {
-                    // values() returns a new Java array on each call; GetArray copies it into a
-                    // managed array and frees the local reference.
-                    if (id_values == IntPtr.Zero)
-                        id_values = JNIEnv.GetStaticMethodID(class_ref, "values", "()[Lcom/cyridex/support/openapi/StUhf$InterrogatorModelDs$UmdRssi;");
-                    // The order matches the Java declaration order of the constants, so an index
-                    // into this array matches the constant's ordinal.
-                    return (global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.UmdRssi[]) JNIEnv.GetArray(JNIEnv.CallStaticObjectMethod(class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.UmdRssi));
-                }
             }
 
             // Metadata.xml XPath class reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelDs.UmdSession']"

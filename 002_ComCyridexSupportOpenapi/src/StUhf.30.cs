@@ -68,25 +68,6 @@ namespace Com.Cyridex.Support.Openapi
 
 #pragma warning disable 0169
             /// <summary>
-            /// No Get...Handler for this method is shown here, so nothing in this part caches a
-            /// delegate for it; the six arguments are converted in the same order as the Java
-            /// signature: password, two password permissions, then three memory permissions.
-            /// </summary>
-            private static IntPtr n_LockMemSingleTag_Lcom_cyridex_support_openapi_StUhf_AccessPassword_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelF_UmfTagPwdPerm_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelF_UmfTagPwdPerm_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelF_UmfTagMemPerm_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelF_UmfTagMemPerm_Lcom_cyridex_support_openapi_StUhf_InterrogatorModelF_UmfTagMemPerm_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3, IntPtr native_p4, IntPtr native_p5)
-            {
-                StUhf.InterrogatorModelF __this = global::Java.Lang.Object.GetObject<StUhf.InterrogatorModelF>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-                StUhf.AccessPassword p0 = global::Java.Lang.Object.GetObject<StUhf.AccessPassword>(native_p0, JniHandleOwnership.DoNotTransfer);
-                StUhf.InterrogatorModelF.UmfTagPwdPerm p1 = global::Java.Lang.Object.GetObject<StUhf.InterrogatorModelF.UmfTagPwdPerm>(native_p1, JniHandleOwnership.DoNotTransfer);
-                StUhf.InterrogatorModelF.UmfTagPwdPerm p2 = global::Java.Lang.Object.GetObject<StUhf.InterrogatorModelF.UmfTagPwdPerm>(native_p2, JniHandleOwnership.DoNotTransfer);
-                StUhf.InterrogatorModelF.UmfTagMemPerm p3 = global::Java.Lang.Object.GetObject<StUhf.InterrogatorModelF.UmfTagMemPerm>(native_p3, JniHandleOwnership.DoNotTransfer);
-                StUhf.InterrogatorModelF.UmfTagMemPerm p4 = global::Java.Lang.Object.GetObject<StUhf.InterrogatorModelF.UmfTagMemPerm>(native_p4, JniHandleOwnership.DoNotTransfer);
-                StUhf.InterrogatorModelF.UmfTagMemPerm p5 = global::Java.Lang.Object.GetObject<StUhf.InterrogatorModelF.UmfTagMemPerm>(native_p5, JniHandleOwnership.DoNotTransfer);
-                return JNIEnv.ToLocalJniHandle(__this.LockMemSingleTag(p0, p1, p2, p3, p4, p5));
-            }
-#pragma warning restore 0169
-
-#pragma warning disable 0169
-            /// <summary>
             /// The delegate shape (env, this, password, bank, int, int) has to line up with the
             /// Java signature in the method name, where the two I's follow the Bank type.
             /// </summary>

@@ -3,15 +3,12 @@ using Android.Runtime;
 namespace Com.Cyridex.Support.Openapi
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']"
-    [Register("com/cyridex/support/openapi/StUhf", DoNotGenerateAcw = true)]
     public abstract partial class StUhf : Java.Lang.Object
     {
         // Metadata.xml XPath class reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelF']"
-        [Register("com/cyridex/support/openapi/StUhf$InterrogatorModelF", DoNotGenerateAcw = true)]
         public abstract partial class InterrogatorModelF : Java.Lang.Object
         {
             // Metadata.xml XPath class reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelF.UmfErrorCode']"
-            [Register("com/cyridex/support/openapi/StUhf$InterrogatorModelF$UmfErrorCode", DoNotGenerateAcw = true)]
             public sealed partial class UmfErrorCode : Java.Lang.Enum
             {
                 // Metadata.xml XPath field reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelF.UmfErrorCode']/field[@name='ProtocolErrTruncationUnsupported']"

@@ -5,11 +5,9 @@ using System;
 namespace Com.Cyridex.Support.Openapi
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']"
-	[global::Android.Runtime.Register("com/cyridex/support/openapi/StUhf", DoNotGenerateAcw=true)]
 	public abstract partial class StUhf : global::Java.Lang.Object
 	{
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']/class[@name='InterrogatorModelF']"
-		[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf$InterrogatorModelF", DoNotGenerateAcw=true)]
 		internal partial class InterrogatorModelFInvoker : InterrogatorModelF
 		{
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']/class[@name='InterrogatorModelF']/method[@name='getAccessPasswordFromSingleTag' and count(parameter)=1 and parameter[1][@type='com.cyridex.support.openapi.StUhf.AccessPassword']]"

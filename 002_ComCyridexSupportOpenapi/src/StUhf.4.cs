@@ -4,9 +4,9 @@ using System;
 
 namespace Com.Cyridex.Support.Openapi
 {
-    [Android.Runtime.Register("com/cyridex/support/openapi/StUhf", DoNotGenerateAcw=true)]
     public abstract partial class StUhf : Java.Lang.Object
     {
+        static IntPtr id_readDataFromSingleTag_Lcom_cyridex_support_openapi_StUhf_AccessPassword_Lcom_cyridex_support_openapi_StUhf_Bank_II;
         /// <summary>
         /// Registers the Java name, JNI signature and connector so a managed subclass override can
         /// be called from Java. The connector name must match the handler method that builds the
@@ -76,6 +76,7 @@ namespace Com.Cyridex.Support.Openapi
         }
 #pragma warning restore 0169
 
+        static IntPtr id_readDataFromSingleTagAfterIndex_Lcom_cyridex_support_openapi_StUhf_AccessPassword_Lcom_cyridex_support_openapi_StUhf_Bank_I;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']/method[@name='readDataFromSingleTagAfterIndex' and count(parameter)=3 and parameter[1][@type='com.cyridex.support.openapi.StUhf.AccessPassword'] and parameter[2][@type='com.cyridex.support.openapi.StUhf.Bank'] and parameter[3][@type='int']]"
         [Android.Runtime.Register ("readDataFromSingleTagAfterIndex", "(Lcom/cyridex/support/openapi/StUhf$AccessPassword;Lcom/cyridex/support/openapi/StUhf$Bank;I)Lcom/cyridex/support/openapi/StUhf$Result$ReadResult;", "GetReadDataFromSingleTagAfterIndex_Lcom_cyridex_support_openapi_StUhf_AccessPassword_Lcom_cyridex_support_openapi_StUhf_Bank_IHandler")]
         public virtual unsafe global::Com.Cyridex.Support.Openapi.StUhf.Result.ReadResult ReadDataFromSingleTagAfterIndex (global::Com.Cyridex.Support.Openapi.StUhf.AccessPassword p0, global::Com.Cyridex.Support.Openapi.StUhf.Bank p1, int p2)
@@ -126,6 +127,7 @@ namespace Com.Cyridex.Support.Openapi
         }
 #pragma warning restore 0169
 
+        static IntPtr id_selectFilterByIndex_II;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']/method[@name='selectFilterByIndex' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
         [Android.Runtime.Register ("selectFilterByIndex", "(II)Ljava/lang/Boolean;", "GetSelectFilterByIndex_IIHandler")]
         [Obsolete ("deprecated")]
@@ -173,6 +175,7 @@ namespace Com.Cyridex.Support.Openapi
         }
 #pragma warning restore 0169
 
+        static IntPtr id_setAccessPasswordToSingleTag_Lcom_cyridex_support_openapi_StUhf_AccessPassword_Lcom_cyridex_support_openapi_StUhf_AccessPassword_;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']/method[@name='setAccessPasswordToSingleTag' and count(parameter)=2 and parameter[1][@type='com.cyridex.support.openapi.StUhf.AccessPassword'] and parameter[2][@type='com.cyridex.support.openapi.StUhf.AccessPassword']]"
         [Android.Runtime.Register ("setAccessPasswordToSingleTag", "(Lcom/cyridex/support/openapi/StUhf$AccessPassword;Lcom/cyridex/support/openapi/StUhf$AccessPassword;)Lcom/cyridex/support/openapi/StUhf$Result$SetAccessPasswordResult;", "GetSetAccessPasswordToSingleTag_Lcom_cyridex_support_openapi_StUhf_AccessPassword_Lcom_cyridex_support_openapi_StUhf_AccessPassword_Handler")]
         public virtual unsafe global::Com.Cyridex.Support.Openapi.StUhf.Result.SetAccessPasswordResult SetAccessPasswordToSingleTag (global::Com.Cyridex.Support.Openapi.StUhf.AccessPassword p0, global::Com.Cyridex.Support.Openapi.StUhf.AccessPassword p1)
@@ -194,6 +197,7 @@ namespace Com.Cyridex.Support.Openapi
 			return __ret;
 		}
 
+        static IntPtr id_setCrcEnabled_Z;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']/method[@name='setCrcEnabled' and count(parameter)=1 and parameter[1][@type='boolean']]"
         [Android.Runtime.Register ("setCrcEnabled", "(Z)V", "")]
         public unsafe void SetCrcEnabled (bool p0)
@@ -237,6 +241,7 @@ namespace Com.Cyridex.Support.Openapi
         }
 #pragma warning restore 0169
 
+        static IntPtr id_setFrequency_Lcom_cyridex_support_openapi_StUhf_Frequency_;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']/method[@name='setFrequency' and count(parameter)=1 and parameter[1][@type='com.cyridex.support.openapi.StUhf.Frequency']]"
         [Android.Runtime.Register ("setFrequency", "(Lcom/cyridex/support/openapi/StUhf$Frequency;)Z", "GetSetFrequency_Lcom_cyridex_support_openapi_StUhf_Frequency_Handler")]
         [Obsolete ("deprecated")]
@@ -284,6 +289,7 @@ namespace Com.Cyridex.Support.Openapi
         }
 #pragma warning restore 0169
 
+        static IntPtr id_setKillPasswordToSingleTag_Lcom_cyridex_support_openapi_StUhf_AccessPassword_Lcom_cyridex_support_openapi_StUhf_KillPassword_;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']/method[@name='setKillPasswordToSingleTag' and count(parameter)=2 and parameter[1][@type='com.cyridex.support.openapi.StUhf.AccessPassword'] and parameter[2][@type='com.cyridex.support.openapi.StUhf.KillPassword']]"
         [Android.Runtime.Register ("setKillPasswordToSingleTag", "(Lcom/cyridex/support/openapi/StUhf$AccessPassword;Lcom/cyridex/support/openapi/StUhf$KillPassword;)Lcom/cyridex/support/openapi/StUhf$Result$SetKillPasswordResult;", "GetSetKillPasswordToSingleTag_Lcom_cyridex_support_openapi_StUhf_AccessPassword_Lcom_cyridex_support_openapi_StUhf_KillPassword_Handler")]
         public virtual unsafe global::Com.Cyridex.Support.Openapi.StUhf.Result.SetKillPasswordResult SetKillPasswordToSingleTag (global::Com.Cyridex.Support.Openapi.StUhf.AccessPassword p0, global::Com.Cyridex.Support.Openapi.StUhf.KillPassword p1)
@@ -327,6 +333,7 @@ namespace Com.Cyridex.Support.Openapi
         }
 #pragma warning restore 0169
 
+        static IntPtr id_setPower_I;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']/method[@name='setPower' and count(parameter)=1 and parameter[1][@type='int']]"
         [Android.Runtime.Register ("setPower", "(I)Z", "GetSetPower_IHandler")]
         public virtual unsafe bool SetPower (int p0)
@@ -370,6 +377,7 @@ namespace Com.Cyridex.Support.Openapi
         }
 #pragma warning restore 0169
 
+        static IntPtr id_startInventorySingleTag_Lcom_cyridex_support_openapi_StUhf_OnNewUiiInventoried_;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']/method[@name='startInventorySingleTag' and count(parameter)=1 and parameter[1][@type='com.cyridex.support.openapi.StUhf.OnNewUiiInventoried']]"
         [Android.Runtime.Register ("startInventorySingleTag", "(Lcom/cyridex/support/openapi/StUhf$OnNewUiiInventoried;)Z", "GetStartInventorySingleTag_Lcom_cyridex_support_openapi_StUhf_OnNewUiiInventoried_Handler")]
         public virtual unsafe bool StartInventorySingleTag (global::Com.Cyridex.Support.Openapi.StUhf.OnNewUiiInventoried p0)
@@ -417,6 +425,7 @@ namespace Com.Cyridex.Support.Openapi
         }
 #pragma warning restore 0169
 
+        static IntPtr id_startInventoryWithAntiCollision_Lcom_cyridex_support_openapi_StUhf_Q_Lcom_cyridex_support_openapi_StUhf_OnNewUiiInventoried_;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']/method[@name='startInventoryWithAntiCollision' and count(parameter)=2 and parameter[1][@type='com.cyridex.support.openapi.StUhf.Q'] and parameter[2][@type='com.cyridex.support.openapi.StUhf.OnNewUiiInventoried']]"
         [Android.Runtime.Register ("startInventoryWithAntiCollision", "(Lcom/cyridex/support/openapi/StUhf$Q;Lcom/cyridex/support/openapi/StUhf$OnNewUiiInventoried;)Z", "GetStartInventoryWithAntiCollision_Lcom_cyridex_support_openapi_StUhf_Q_Lcom_cyridex_support_openapi_StUhf_OnNewUiiInventoried_Handler")]
         public virtual unsafe bool StartInventoryWithAntiCollision (global::Com.Cyridex.Support.Openapi.StUhf.Q p0, global::Com.Cyridex.Support.Openapi.StUhf.OnNewUiiInventoried p1)
@@ -460,6 +469,7 @@ namespace Com.Cyridex.Support.Openapi
         }
 #pragma warning restore 0169
 
+        static IntPtr id_stopOperation;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']/method[@name='stopOperation' and count(parameter)=0]"
         [Android.Runtime.Register ("stopOperation", "()Z", "GetStopOperationHandler")]
         public virtual bool StopOperation ()

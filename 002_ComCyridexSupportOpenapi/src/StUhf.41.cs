@@ -6,11 +6,9 @@ using Com.Cyridex.Support.Openapi;
 
 namespace Com.Cyridex.Support.Openapi
 {
-    [global::Android.Runtime.Register("com/cyridex/support/openapi/StUhf", DoNotGenerateAcw = true)]
     public abstract partial class StUhf : global::Java.Lang.Object
     
     {
-        [global::Android.Runtime.Register("com/cyridex/support/openapi/StUhf$StUhfHeritages", DoNotGenerateAcw = true)]
         protected internal partial class StUhfHeritages : global::Java.Lang.Object
         {
 
@@ -309,7 +307,6 @@ namespace Com.Cyridex.Support.Openapi
                 static IntPtr id_writeDataToSingleTag_Lcom_cyridex_support_openapi_StUhf_AccessPassword_Lcom_cyridex_support_openapi_StUhf_Bank_IarrayB;
             }
 
-            [global::Android.Runtime.Register("com/cyridex/support/openapi/StUhf$StUhfHeritages$InterrogatorModelBHeritage", DoNotGenerateAcw = true)]
             internal partial class InterrogatorModelBHeritageInvoker : InterrogatorModelBHeritage
             {
 

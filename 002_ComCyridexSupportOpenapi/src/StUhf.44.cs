@@ -4,14 +4,11 @@ using Android.Runtime;
 namespace Com.Cyridex.Support.Openapi {
 
 	/// <java-name>com/cyridex/support/openapi/StUhf</java-name>
-	[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf", DoNotGenerateAcw=true)]
 	public abstract partial class StUhf : global::Java.Lang.Object {
 
-		[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf$StUhfHeritages", DoNotGenerateAcw=true)]
 		protected internal partial class StUhfHeritages : global::Java.Lang.Object {
 
 			/// <java-name>com/cyridex/support/openapi/StUhf$StUhfHeritages$InterrogatorModelDsHeritage</java-name>
-			[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf$StUhfHeritages$InterrogatorModelDsHeritage", DoNotGenerateAcw=true)]
 			public abstract partial class InterrogatorModelDsHeritage : global::Java.Lang.Object {
 
 				/// <summary>

@@ -6,7 +6,6 @@ using Android.Runtime;
 namespace Com.Cyridex.Support.Openapi
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']"
-	[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf", DoNotGenerateAcw=true)]
 	public abstract partial class StUhf : global::Java.Lang.Object {
 		/// <summary>
 		///  UID format: C1G2
@@ -143,10 +142,8 @@ namespace Com.Cyridex.Support.Openapi
 
 		}
 
-		[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf$StUhfHeritages", DoNotGenerateAcw=true)]
 		protected internal partial class StUhfHeritages : global::Java.Lang.Object {
 			// Metadata.xml XPath interface reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']/interface[@name='StUhfHeritages.InterrogatorModelFHeritage']"
-			[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf$StUhfHeritages$InterrogatorModelFHeritage", DoNotGenerateAcw=true)]
 			internal partial class InterrogatorModelFHeritageInvoker : global::Com.Cyridex.Support.Openapi.StUhf.StUhfHeritages.InterrogatorModelFHeritage {
 
 

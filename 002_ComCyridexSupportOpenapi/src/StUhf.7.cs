@@ -2,11 +2,9 @@ using System;
 using Android.Runtime;
 
 namespace Com.Cyridex.Support.Openapi {
-	[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf", DoNotGenerateAcw=true)]
 	public abstract partial class StUhf : Java.Lang.Object
 	{
 
-		[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf$InterrogatorModelA", DoNotGenerateAcw=true)]
 		public abstract partial class InterrogatorModelA : Java.Lang.Object
 		{
 #pragma warning disable 0169

@@ -8,7 +8,7 @@ namespace Com.Cyridex.Support.Openapi
             /// Managed copy of a reader-stored selection filter, so callers get plain records with
             /// no tie to the bound object they came from.
             /// </summary>
-            public class UmbSelectionRecord
+            public partial class UmbSelectionRecord
             {
                 public UmbSelectionRecord()
                 {
@@ -35,11 +35,22 @@ namespace Com.Cyridex.Support.Openapi
                 public char? FilterBitLength { get; set; }
             }
 
+            static global::System.IntPtr id_getFilterByIndex_II;
+            unsafe global::Com.Cyridex.Support.Openapi.StUhf.FilterByIndexResult _getFilterByIndex (int p0, int p1)
+            {
+                if (id_getFilterByIndex_II == global::System.IntPtr.Zero)
+                    id_getFilterByIndex_II = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getFilterByIndex", "(II)Lcom/cyridex/support/openapi/StUhf$FilterByIndexResult;");
+                global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [2];
+                __args [0] = new global::Android.Runtime.JValue (p0);
+                __args [1] = new global::Android.Runtime.JValue (p1);
+                return global::Java.Lang.Object.GetObject<global::Com.Cyridex.Support.Openapi.StUhf.FilterByIndexResult> (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getFilterByIndex_II, __args), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+            }
+
             /// <summary>
             /// Returns null when the lookup yields no result or no listener, so callers must check
             /// for null as well as for an empty array.
             /// </summary>
-            public UmbSelectionRecord[] GetFilterByIndex(int p0, int p1)
+            public UmbSelectionRecord[] GetFilterCopiesByIndex(int p0, int p1)
             {
                 UmbSelectionRecord[] record;
                 StUhf.FilterByIndexResult res = _getFilterByIndex(p0, p1);

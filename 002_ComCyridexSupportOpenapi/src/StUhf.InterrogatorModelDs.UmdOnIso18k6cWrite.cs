@@ -4,22 +4,12 @@ using Android.Runtime;
 namespace Com.Cyridex.Support.Openapi {
 	public abstract partial class StUhf {
 		partial class InterrogatorModelDs {
-			[global::Android.Runtime.RegisterAttribute ("com/cyridex/support/openapi/StUhf$InterrogatorModelDs$UmdOnIso18k6cWrite", DoNotGenerateAcw=true)]
 			public abstract partial class UmdOnIso18k6cWrite : global::Java.Lang.Object {
 				/// <summary>
 				/// Cached JNI id of the Java no-argument constructor. It stays zero until the first
 				/// construction of this exact type.
 				/// </summary>
 				static IntPtr id_ctor;
-				/// <summary>
-				/// This looks the class up by name on every access and keeps no handle. Every other
-				/// member that needs the class goes through this getter.
-				/// </summary>
-				internal static new IntPtr class_ref {
-					get {
-						return JNIEnv.FindClass ("com/cyridex/support/openapi/StUhf$InterrogatorModelDs$UmdOnIso18k6cWrite");
-					}
-				}
 
 				[Register (".ctor", "()V", "")]
 				public UmdOnIso18k6cWrite () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)

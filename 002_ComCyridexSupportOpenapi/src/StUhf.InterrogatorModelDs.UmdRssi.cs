@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Com.Cyridex.Support.Openapi {
 	public abstract partial class StUhf {
 		partial class InterrogatorModelDs {
-			[global::Android.Runtime.RegisterAttribute ("com/cyridex/support/openapi/StUhf$InterrogatorModelDs$UmdRssi", DoNotGenerateAcw=true)]
 			public sealed partial class UmdRssi : global::Java.Lang.Enum {
 
 				/// <summary>

@@ -5,15 +5,12 @@ using Java.Interop;
 namespace Com.Cyridex.Support.Openapi {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']"
-	[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf", DoNotGenerateAcw=true)]
 	public abstract partial class StUhf : global::Java.Lang.Object {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']/class[@name='InterrogatorModelF']"
-		[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf$InterrogatorModelF", DoNotGenerateAcw=true)]
 		public abstract partial class InterrogatorModelF : global::Java.Lang.Object {
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']/class[@name='InterrogatorModelF']/class[@name='UmfErrorCode']"
-			[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf$InterrogatorModelF$UmfErrorCode", DoNotGenerateAcw=true)]
 			public sealed partial class UmfErrorCode : global::Java.Lang.Enum {
 				/// <summary>
 				/// This holds the JNI field ID for the Java static field, set on first use. A field

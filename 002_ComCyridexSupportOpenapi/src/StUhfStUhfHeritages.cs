@@ -381,12 +381,12 @@ namespace Com.Cyridex.Support.Openapi {
 						// constructor.
 						if (GetType () != typeof (InterrogatorModelAHeritage)) {
 							SetHandle (
-									JNIEnv.StartCreateInstance (GetType (), "()V", null),
+									JNIEnv.StartCreateInstance (GetType (), "()V"),
 									JniHandleOwnership.TransferLocalRef);
 							// The Java constructor runs only after SetHandle has attached the
 							// object. Any virtual call made from the Java constructor can then
 							// reach this managed instance.
-							JNIEnv.FinishCreateInstance (Handle, "()V", null);
+							JNIEnv.FinishCreateInstance (Handle, "()V");
 							return;
 						}
 

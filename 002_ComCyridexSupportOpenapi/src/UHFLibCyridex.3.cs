@@ -4,13 +4,10 @@ using Android.Runtime;
 namespace Com.Cyridex.Support.Openapi {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']"
-	[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf", DoNotGenerateAcw=true)]
 	public abstract partial class StUhf : global::Java.Lang.Object {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelC']"
-		[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf$InterrogatorModelC", DoNotGenerateAcw=true)]
 		public abstract partial class InterrogatorModelC : global::Java.Lang.Object {
 			// Metadata.xml XPath class reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelC.UmcErrorCode']"
-			[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf$InterrogatorModelC$UmcErrorCode", DoNotGenerateAcw=true)]
 			public sealed partial class UmcErrorCode : global::Java.Lang.Enum {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelC.UmcErrorCode']/field[@name='IoInvalIoRsvd']"
 				[Register ("IoInvalIoRsvd")]

@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Com.Cyridex.Support.Openapi {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf']"
-	[global::Android.Runtime.Register ("com/cyridex/support/openapi/StUhf", DoNotGenerateAcw=true)]
 	public abstract partial class StUhf : global::Java.Lang.Object {
 		
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.Bank']"

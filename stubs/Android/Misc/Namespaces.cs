@@ -3,3 +3,5 @@ namespace Android.Database { internal static class NamespaceMarker { } }
 namespace Android.Text.Format { internal static class NamespaceMarker { } }
 namespace Android.Preferences { internal static class NamespaceMarker { } }
 namespace Android.Nfc.Tech { internal static class NamespaceMarker { } }
+namespace Java.Text { internal static class NamespaceMarker { } }
+namespace Java.Security { internal static class NamespaceMarker { } }
