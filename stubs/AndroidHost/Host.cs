@@ -49,6 +49,14 @@ namespace Stubs.AndroidHost
 		public PprsServer Server { get; }
 		public Assembly App { get; private set; }
 		public string LastOutput { get; private set; }
+		/// <summary>The log lines (logcat) since this start.</summary>
+		public List<string> Log { get; } = new List<string> ();
+
+		void Logged (string line)
+		{
+			lock (Log)
+				Log.Add (line);
+		}
 
 		/// <summary>Starts the PPRS stand-in and the app, as Android starts it from the launcher.</summary>
 		public static Host Start (HostOptions options = null)
@@ -71,6 +79,7 @@ namespace Stubs.AndroidHost
 		{
 			lock (startLock) {
 				WatchHttp ();
+				Device.Logged += Logged;
 				Device.StartUiThread ();
 				Device.Invoke (() => {
 					var context = new AppLoadContext ();
@@ -91,11 +100,21 @@ namespace Stubs.AndroidHost
 			LastOutput = Screen ();
 		}
 
-		/// <summary>Loads the app anew (its statics start fresh); everything else is shared.</summary>
+		/// <summary>
+		/// Loads the app anew, so that its statics start fresh as in a new process, with its own copy of
+		/// the SOAP client (whose caches know the app's contract types); the device is shared.
+		/// </summary>
 		sealed class AppLoadContext : AssemblyLoadContext
 		{
 			public AppLoadContext () : base (isCollectible: false) { }
-			protected override Assembly Load (AssemblyName name) => null;
+
+			protected override Assembly Load (AssemblyName name)
+			{
+				if (!name.Name.StartsWith ("System.ServiceModel."))
+					return null;
+				var path = Path.Combine (AppContext.BaseDirectory, name.Name + ".dll");
+				return File.Exists (path) ? LoadFromAssemblyPath (path) : null;
+			}
 		}
 
 		static void WatchHttp ()
@@ -345,6 +364,7 @@ namespace Stubs.AndroidHost
 					a.Finish ();
 			});
 			WaitIdle ();
+			Device.Logged -= Logged;
 			Server.Stop ();
 		}
 	}

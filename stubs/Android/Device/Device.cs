@@ -63,7 +63,7 @@ namespace Stubs.Device
 			Reset?.Invoke ();
 			// Like Android's, this app's home (SpecialFolder.Personal) is its own files folder.
 			Directory.CreateDirectory (Path.Combine (dataDir, "files"));
-			Environment.SetEnvironmentVariable ("HOME", Path.Combine (dataDir, "files"));
+			Environment.SetEnvironmentVariable ("XDG_DOCUMENTS_DIR", Path.Combine (dataDir, "files"));
 			Application.Context = new Application ();
 		}
 
