@@ -487,7 +487,7 @@ namespace LanriVio
                 Android.Util.Log.Debug(Constants.LOG_TAG, "Photos.ScanMultiPlayer - Initialize SDK successful");
 
                 Intent nextScreen = new Intent(this, typeof(UHFMultiScan));
-                nextScreen.PutExtra("com.dwp.calranix.INTENT.PARAMETER.SCAN.MULTI", false);
+                nextScreen.PutExtra(App.IntentParameterScanMulti, false);
                 StartActivityForResult(nextScreen, 50932);
             }
         }
@@ -526,7 +526,7 @@ namespace LanriVio
                 Android.Util.Log.Debug(Constants.LOG_TAG, "Photos.ScanPlayer - Initialize SDK successful");
 
                 Intent nextScreen = new Intent(this, typeof(UHFInventory));
-                nextScreen.PutExtra("com.dwp.calranix.INTENT.PARAMETER.SCAN.MULTI", false);
+                nextScreen.PutExtra(App.IntentParameterScanMulti, false);
                 StartActivityForResult(nextScreen, 49821);
             }
         }

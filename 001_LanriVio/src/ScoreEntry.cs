@@ -316,7 +316,7 @@ namespace LanriVio
                 Android.Util.Log.Debug(Constants.LOG_TAG, "ScoreEntry.GetPlayerInfo - Initialize SDK successful");
                 Intent iUHF = new Intent(this, typeof(Com.Calnenex.Android.Calranix.Cyridex.UHFInventory));
                 // Single-tag scan; OnActivityResult still reads the tag list.
-                iUHF.PutExtra("com.dwp.calranix.INTENT.PARAMETER.SCAN.MULTI", false);
+                iUHF.PutExtra(Com.Calnenex.Android.Calranix.Cyridex.App.IntentParameterScanMulti, false);
                 StartActivityForResult(iUHF, 49821);
             }
         }

@@ -267,8 +267,11 @@ namespace Stubs.AndroidHost
 			if (string.IsNullOrEmpty (name))
 				return null;
 			var id = Stubs.Device.Resources.ValueOf ("Id", name);
+			if (id == null && name.StartsWith ("#") && int.TryParse (name.Substring (1), out var number))
+				id = number;
 			foreach (var root in Roots ()) {
-				var views = root.Tree ().Where (v => v.IsShown).ToList ();
+				// The views as printed: containers only where no printed view matches.
+				var views = root.Tree ().Where (v => v.IsShown).OrderBy (v => v is ViewGroup && !(v is Spinner)).ToList ();
 				var found = (id.HasValue ? views.FirstOrDefault (v => v.Id == id.Value) : null)
 					?? views.FirstOrDefault (v => v is TextView t && t.Text == name);
 				if (found != null)

@@ -72,6 +72,7 @@ namespace Stubs.JavaSide
 		{
 			var screen = Screen;
 			screen.Title = "UHF Scan";
+			App.ClearUHF ();
 			App.setMultiScan (screen.Intent?.GetBooleanExtra (App.IntentParameterScanMulti, false) ?? false);
 			var layout = new LinearLayout (screen);
 			var inventory = new Button (screen) { Text = "Inventory" };
