@@ -101,8 +101,8 @@ namespace Stubs.AndroidHost
 		}
 
 		/// <summary>
-		/// Loads the app anew, so that its statics start fresh as in a new process, with its own copy of
-		/// the SOAP client (whose caches know the app's contract types); the device is shared.
+		/// Loads the app anew, so that its statics start fresh as in a new process, with its own copies of
+		/// the SOAP client and of sqlite-net (whose caches know the app's types); the device is shared.
 		/// </summary>
 		sealed class AppLoadContext : AssemblyLoadContext
 		{
@@ -110,7 +110,7 @@ namespace Stubs.AndroidHost
 
 			protected override Assembly Load (AssemblyName name)
 			{
-				if (!name.Name.StartsWith ("System.ServiceModel."))
+				if (!name.Name.StartsWith ("System.ServiceModel.") && name.Name != "SQLite-net")
 					return null;
 				var path = Path.Combine (AppContext.BaseDirectory, name.Name + ".dll");
 				return File.Exists (path) ? LoadFromAssemblyPath (path) : null;
@@ -175,14 +175,14 @@ namespace Stubs.AndroidHost
 
 		// Commands
 
-		/// <summary>Acts on one command line, waits until idle and returns the screen.</summary>
-		public string Run (string line)
+		/// <summary>Acts on one command line, waits until idle (or the timeout) and returns the screen.</summary>
+		public string Run (string line, int idleTimeoutMs = 30000)
 		{
 			lock (Device.Toasts)
 				Device.Toasts.Clear ();
 			string note = null;
 			Device.Invoke (() => note = Act (line.Trim ()));
-			WaitIdle ();
+			WaitIdle (idleTimeoutMs);
 			LastOutput = (note != null ? note + "\n" : "") + Screen ();
 			return LastOutput;
 		}
@@ -362,11 +362,7 @@ namespace Stubs.AndroidHost
 
 		public void Dispose ()
 		{
-			Device.Invoke (() => {
-				foreach (var a in Device.Activities.ToList ())
-					a.Finish ();
-			});
-			WaitIdle ();
+			Device.Invoke (Device.Kill);
 			Device.Logged -= Logged;
 			Server.Stop ();
 		}

@@ -19,6 +19,7 @@ namespace Stubs.Device
 		static readonly BlockingCollection<Action> queue = new BlockingCollection<Action> ();
 		static Thread uiThread;
 		static int busy;
+		static int generation;
 
 		/// <summary>The activities from the first started (bottom) to the one on screen (top).</summary>
 		public static readonly List<Activity> Activities = new List<Activity> ();
@@ -53,18 +54,28 @@ namespace Stubs.Device
 			ResourceDir = resourceDir;
 			AppAssembly = appAssembly;
 			Resources.Reset ();
-			Activities.Clear ();
-			Services.Clear ();
-			Dialogs.Clear ();
 			Toasts.Clear ();
 			UhfTags.Clear ();
 			Online = true;
 			NextCameraImage = null;
 			Reset?.Invoke ();
+			Kill ();
 			// Like Android's, this app's home (SpecialFolder.Personal) is its own files folder.
 			Directory.CreateDirectory (Path.Combine (dataDir, "files"));
 			Environment.SetEnvironmentVariable ("XDG_DOCUMENTS_DIR", Path.Combine (dataDir, "files"));
 			Application.Context = new Application ();
+		}
+
+		/// <summary>The app's process ends: its screens, services and dialogs go, and replies to its calls go nowhere.</summary>
+		public static void Kill ()
+		{
+			generation++;
+			if (IsUiThread)
+				SynchronizationContext.SetSynchronizationContext (new UiSynchronizationContext (generation));
+			Activities.Clear ();
+			Services.Clear ();
+			Dialogs.Clear ();
+			Android.Nfc.NfcAdapter.ForegroundActivity = null;
 		}
 
 		// The UI thread
@@ -76,7 +87,7 @@ namespace Stubs.Device
 			if (uiThread != null)
 				return;
 			uiThread = new Thread (() => {
-				SynchronizationContext.SetSynchronizationContext (new UiSynchronizationContext ());
+				SynchronizationContext.SetSynchronizationContext (new UiSynchronizationContext (generation));
 				foreach (var action in queue.GetConsumingEnumerable ()) {
 					try {
 						action ();
@@ -138,7 +149,26 @@ namespace Stubs.Device
 
 		sealed class UiSynchronizationContext : SynchronizationContext
 		{
-			public override void Post (SendOrPostCallback d, object state) => Device.Post (() => d (state));
+			readonly int owner;
+
+			public UiSynchronizationContext (int generation) { owner = generation; }
+
+			public override void Post (SendOrPostCallback d, object state)
+			{
+				Device.Post (() => {
+					if (owner != generation)
+						return;
+					// Work the reply starts belongs to the same app, so it replies here too.
+					var previous = Current;
+					SetSynchronizationContext (this);
+					try {
+						d (state);
+					} finally {
+						SetSynchronizationContext (previous);
+					}
+				});
+			}
+
 			public override void Send (SendOrPostCallback d, object state) => Device.Invoke (() => d (state));
 			public override SynchronizationContext CreateCopy () => this;
 		}

@@ -21,7 +21,7 @@ namespace Android.Nfc
 		public const string ExtraNdefMessages = "android.nfc.extra.NDEF_MESSAGES";
 
 		/// <summary>The activity that asked for foreground dispatch, while it is resumed.</summary>
-		public static Activity ForegroundActivity { get; private set; }
+		public static Activity ForegroundActivity { get; internal set; }
 
 		NfcAdapter () { }
 
