@@ -57,6 +57,11 @@ namespace LanriVio
         /// not start it again. It is also set when the photos screen returns Ok without a timeout.
         /// </summary>
         Boolean           m_bServiceRun = false;
+        /// <summary>
+        /// The warning of a login that goes on to the adjudication rights check, for the screen
+        /// that check opens.
+        /// </summary>
+        string            m_sLoginWarningMsg;
 
         public override bool OnCreateOptionsMenu( IMenu menu )
         {
@@ -635,6 +640,7 @@ namespace LanriVio
                     // Adjudication needs a rights check after login, and UserRightsCompleted opens
                     // the screen. The progress bar was already hidden above, so this check runs
                     // without it showing.
+                    m_sLoginWarningMsg = e.Result.Warning ? e.Result.WarningMsg : null;
                     m_oPPRS.UserRightsAsync( m_oVenue.VenueId, m_sUsername );
                }
                else if ( m_iButtonClick == Constants.BUTTON_CLICK_btnPhotographer )
@@ -719,6 +725,12 @@ namespace LanriVio
                         Adjudicate.PutExtra( Constants.INTENT_PARAMETER_VenueId,   m_oVenue.VenueId );
                         Adjudicate.PutExtra( Constants.INTENT_PARAMETER_VenueName, m_oVenue.VenueName );
                         Adjudicate.PutExtra( Constants.INTENT_PARAMETER_Username,  m_sUsername );
+                        // The login's warning goes to the screen the rights check opens, once.
+                        if ( m_sLoginWarningMsg != null )
+                        {
+                            Adjudicate.PutExtra( Constants.INTENT_PARAMETER_WarningMsg, m_sLoginWarningMsg );
+                            m_sLoginWarningMsg = null;
+                        }
 
                         StartActivityForResult( Adjudicate, Constants.ACTIVITY_REQUEST_Adjudicator );
                     }

@@ -344,7 +344,7 @@ namespace Stubs.AndroidHost
 					var a = s.Adapter as ArrayAdapter;
 					line += s.SelectedItemPosition >= 0 && a != null ? " [" + a.GetItemText (s.SelectedItemPosition) + "]" : " []";
 					if (a != null)
-						line += " (" + string.Join ("|", Enumerable.Range (0, a.Count).Select (a.GetItemText)) + ")";
+						line += a.Count <= 12 ? " (" + string.Join ("|", Enumerable.Range (0, a.Count).Select (a.GetItemText)) + ")" : " (" + a.Count + " items)";
 					break;
 				case TextView t:
 					line += " \"" + t.Text.Replace ("\n", "\\n") + "\"";
