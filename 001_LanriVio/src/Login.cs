@@ -29,6 +29,7 @@ namespace LanriVio
 		protected override void OnCreate(Bundle savedInstanceState)
 		{
 			base.OnCreate(savedInstanceState);
+			SetContentView(Resource.Layout.Activity_Login);
 
 			m_btnLogin = FindViewById<Button>(Resource.Id.btnLogin);
 			m_btnLogin.Click += LogonClick;

@@ -1381,6 +1381,9 @@ namespace LanriVio {
 			// aapt resource value: 0x7f04001c
 			public const int user_dialog = 2130968604;
 			
+			// aapt resource value: 0x7f04001d
+			public const int Activity_Login = 2130968605;
+			
 		}
 		
 		public partial class Menu {

@@ -176,12 +176,15 @@ namespace Stubs.AndroidHost
 		// Commands
 
 		/// <summary>Acts on one command line, waits until idle (or the timeout) and returns the screen.</summary>
-		public string Run (string line, int idleTimeoutMs = 30000)
+		public string Run (string line, int idleTimeoutMs = 30000) => Do (() => Act (line.Trim ()), idleTimeoutMs);
+
+		/// <summary>Runs an action on the UI thread as a command does, and returns the screen (after its note).</summary>
+		public string Do (Func<string> action, int idleTimeoutMs = 30000)
 		{
 			lock (Device.Toasts)
 				Device.Toasts.Clear ();
 			string note = null;
-			Device.Invoke (() => note = Act (line.Trim ()));
+			Device.Invoke (() => note = action ());
 			WaitIdle (idleTimeoutMs);
 			LastOutput = (note != null ? note + "\n" : "") + Screen ();
 			return LastOutput;
