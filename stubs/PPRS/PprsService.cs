@@ -5,6 +5,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using LanriVio.PPRS;
 
 namespace Stubs.PPRS
 {

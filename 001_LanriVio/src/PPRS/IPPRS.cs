@@ -54,12 +54,4 @@ namespace LanriVio.PPRS
         IAsyncResult BeginDocumentFileInsertEx(string fileName, string fileExt, string venueId, string[] patrons, string comment, bool special, bool flag, AsyncCallback callback, object asyncState);
         StatusResult EndDocumentFileInsertEx(IAsyncResult result);
     }
-
-    static class Wire
-    {
-        public const string ServiceNamespace = "http://tempuri.org/";
-        public const string ContractName = "IPPRS";
-        public const string Action = ServiceNamespace + ContractName + "/";
-        public const string DataNamespace = "http://schemas.datacontract.org/2004/07/PPRS";
-    }
 }

@@ -2,6 +2,15 @@ using System.Runtime.Serialization;
 
 namespace LanriVio.PPRS
 {
+    // The SOAP names, the same on the proxy and on the stand-in server, which builds this file too.
+    static class Wire
+    {
+        public const string ServiceNamespace = "http://tempuri.org/";
+        public const string ContractName = "IPPRS";
+        public const string Action = ServiceNamespace + ContractName + "/";
+        public const string DataNamespace = "http://schemas.datacontract.org/2004/07/PPRS";
+    }
+
     [DataContract(Namespace = Wire.DataNamespace)]
     public class StatusResult
     {
