@@ -16,7 +16,6 @@ namespace Android.Content
 	public abstract partial class Context : Java.Lang.Object
 	{
 		public const string ConnectivityService = "connectivity";
-		public const string NfcService = "nfc";
 
 		protected Context () { }
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
@@ -31,7 +30,6 @@ namespace Android.Content
 
 		public ContentResolver ContentResolver { get; } = new ContentResolver ();
 		public Android.Content.Res.Resources Resources { get; } = new Android.Content.Res.Resources ();
-		public Context ApplicationContext => Android.App.Application.Context;
 
 		public ISharedPreferences GetSharedPreferences (string name, FileCreationMode mode) => SharedPreferences.Open (name);
 
@@ -177,14 +175,12 @@ namespace Android.Content
 
 		public Intent PutExtra (string name, string value) { extras.Put (name, value); return this; }
 		public Intent PutExtra (string name, bool value) { extras.Put (name, value); return this; }
-		public Intent PutExtra (string name, int value) { extras.Put (name, value); return this; }
 		public Intent PutExtra (string name, IParcelable value) { extras.Put (name, value); return this; }
 		public Intent PutExtra (string name, IParcelable[] value) { extras.Put (name, value); return this; }
 		public Intent PutStringArrayListExtra (string name, IList<string> value) { extras.Put (name, value?.ToList ()); return this; }
 
 		public string GetStringExtra (string name) => extras.Get (name) as string;
 		public bool GetBooleanExtra (string name, bool defaultValue) => extras.Get (name) is bool b ? b : defaultValue;
-		public int GetIntExtra (string name, int defaultValue) => extras.Get (name) is int i ? i : defaultValue;
 		public IList<string> GetStringArrayListExtra (string name) => extras.Get (name) as IList<string>;
 		public Java.Lang.Object GetParcelableExtra (string name) => extras.Get (name) as Java.Lang.Object;
 		public IParcelable[] GetParcelableArrayExtra (string name) => extras.Get (name) as IParcelable[];

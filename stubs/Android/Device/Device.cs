@@ -34,7 +34,6 @@ namespace Stubs.Device
 		public static Assembly AppAssembly { get; private set; }
 		public static bool Online { get; set; } = true;
 		public static bool HasUhfReader { get; set; } = true;
-		public static bool HasNfc { get; set; } = true;
 		/// <summary>Tags in the UHF reader's field (EPC hex with its PC leader).</summary>
 		public static readonly List<string> UhfTags = new List<string> ();
 		/// <summary>The image file the next capture returns; "cancel" makes it return Canceled.</summary>

@@ -15,8 +15,6 @@ namespace Android.Graphics
 		public Color (int argb) { ToArgb = argb; }
 		public int ToArgb { get; }
 		public static Color Transparent => new Color (0);
-		public static Color Black => new Color (unchecked ((int) 0xFF000000));
-		public static Color White => new Color (unchecked ((int) 0xFFFFFFFF));
 	}
 
 	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]
@@ -60,8 +58,6 @@ namespace Android.Graphics
 			using (var stream = File.OpenRead (pathName))
 				return Decode (stream, opts);
 		}
-
-		public static Bitmap DecodeFile (string pathName) => DecodeFile (pathName, null);
 
 		public static Bitmap DecodeByteArray (byte[] data, int offset, int length)
 		{
@@ -119,7 +115,6 @@ namespace Android.Graphics
 		public bool PreRotate (float degrees) { rotation += degrees; return true; }
 		public bool PostRotate (float degrees) { rotation += degrees; return true; }
 		public bool PreScale (float sx, float sy) { scaleX *= sx; scaleY *= sy; return true; }
-		public bool PostScale (float sx, float sy) { scaleX *= sx; scaleY *= sy; return true; }
 
 		internal (int, int) Map (int width, int height)
 		{

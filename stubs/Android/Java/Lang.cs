@@ -113,37 +113,30 @@ namespace Java.Lang
 	public sealed class Class : Object
 	{
 		public Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public string Name => JavaVM.ClassName (Handle)?.Replace ('/', '.');
 	}
 
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
 	public sealed class Boolean : Object
 	{
 		public Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Boolean (bool value) : base (JavaVM.NewHandle (value), JniHandleOwnership.TransferLocalRef) { }
-		public bool BooleanValue () => JavaVM.Resolve (Handle) is bool b && b;
 	}
 
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
 	public sealed class Integer : Object
 	{
 		public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Integer (int value) : base (JavaVM.NewHandle (value), JniHandleOwnership.TransferLocalRef) { }
-		public int IntValue () => JavaVM.Resolve (Handle) is int i ? i : 0;
 	}
 
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
 	public sealed class Long : Object
 	{
 		public Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Long (long value) : base (JavaVM.NewHandle (value), JniHandleOwnership.TransferLocalRef) { }
 	}
 
 	[Register ("java/lang/Float", DoNotGenerateAcw = true)]
 	public sealed class Float : Object
 	{
 		public Float (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Float (float value) : base (JavaVM.NewHandle (value), JniHandleOwnership.TransferLocalRef) { }
 	}
 
 	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]

@@ -162,15 +162,6 @@ namespace Stubs.Jni
 			stubTypes = stubs;
 		}
 
-		/// <summary>Forgets the scanned types, so that assemblies loaded since are seen.</summary>
-		public static void Rescan ()
-		{
-			lock (sync) {
-				stubTypes = null;
-				boundTypes = null;
-			}
-		}
-
 		public static IntPtr FindClass (string name)
 		{
 			lock (sync) {

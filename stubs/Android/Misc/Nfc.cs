@@ -25,7 +25,7 @@ namespace Android.Nfc
 
 		NfcAdapter () { }
 
-		public static NfcAdapter GetDefaultAdapter (Context context) => Device.HasNfc ? new NfcAdapter () : null;
+		public static NfcAdapter GetDefaultAdapter (Context context) => new NfcAdapter ();
 
 		public void EnableForegroundDispatch (Activity activity, PendingIntent intent, IntentFilter[] filters, string[][] techLists)
 		{
@@ -75,7 +75,6 @@ namespace Android.Nfc
 	[Register ("android/nfc/NdefRecord", DoNotGenerateAcw = true)]
 	public sealed class NdefRecord : Java.Lang.Object, IParcelable
 	{
-		public const short TnfEmpty = 0;
 		public const short TnfWellKnown = 1;
 		public const short TnfMimeMedia = 2;
 

@@ -34,9 +34,6 @@ namespace Android.OS
 		public int Size () => values.Count;
 		public object Get (string key) => values.TryGetValue (key, out var v) ? v : null;
 		public void Put (string key, object value) => values [key] = value;
-		public string GetString (string key) => Get (key) as string;
-		public void PutString (string key, string value) => values [key] = value;
-		public IEnumerable<string> KeySet () => values.Keys;
 	}
 
 	public static class Environment
@@ -102,7 +99,6 @@ namespace Android.Util
 	public class DisplayMetrics : Java.Lang.Object
 	{
 		public int WidthPixels { get; } = 1080;
-		public int HeightPixels { get; } = 1920;
 	}
 
 	public static class Log
@@ -111,7 +107,6 @@ namespace Android.Util
 		public static int Debug (string tag, string format, params object[] args) => Write ("D", tag, string.Format (format, args));
 		public static int Info (string tag, string msg) => Write ("I", tag, msg);
 		public static int Info (string tag, string format, params object[] args) => Write ("I", tag, string.Format (format, args));
-		public static int Warn (string tag, string msg) => Write ("W", tag, msg);
 		public static int Error (string tag, string msg) => Write ("E", tag, msg);
 		public static int Error (string tag, string format, params object[] args) => Write ("E", tag, string.Format (format, args));
 
@@ -136,7 +131,6 @@ namespace Android
 
 		public static class Style
 		{
-			public const int ThemeHoloLightDialog = 16973939;
 			public const int ThemeHoloLightDialogNoActionBar = 16973941;
 			public const int ThemeHoloLightDialogNoActionBarMinWidth = 16973942;
 		}

@@ -9,8 +9,6 @@ namespace Android.Runtime
 {
 	public static partial class JNIEnv
 	{
-		public static IntPtr Handle => IntPtr.Zero;
-
 		public static IntPtr FindClass (string classname) => JavaVM.FindClass (classname);
 
 		public static IntPtr FindClass (string className, ref IntPtr cachedJniClassHandle)
@@ -19,8 +17,6 @@ namespace Android.Runtime
 				cachedJniClassHandle = JavaVM.FindClass (className);
 			return cachedJniClassHandle;
 		}
-
-		public static IntPtr FindClass (Type type) => JavaVM.FindClass (GetJniName (type));
 
 		public static string GetJniName (Type type) => JavaVM.JniNameOf (type);
 
@@ -33,16 +29,11 @@ namespace Android.Runtime
 
 		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => As<IntPtr> (JavaVM.GetField (jobject, jfieldID));
 		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) => As<bool> (JavaVM.GetField (jobject, jfieldID));
-		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => As<int> (JavaVM.GetField (jobject, jfieldID));
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => As<IntPtr> (JavaVM.GetField (IntPtr.Zero, jfieldID));
-		public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID) => As<int> (JavaVM.GetField (IntPtr.Zero, jfieldID));
 
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) => JavaVM.SetField (jobject, jfieldID, val);
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) => JavaVM.SetField (jobject, jfieldID, val);
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) => JavaVM.SetField (jobject, jfieldID, val);
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, IntPtr val) => JavaVM.SetField (IntPtr.Zero, jfieldID, val);
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, bool val) => JavaVM.SetField (IntPtr.Zero, jfieldID, val);
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, int val) => JavaVM.SetField (IntPtr.Zero, jfieldID, val);
 
 		// Objects
 
@@ -87,14 +78,11 @@ namespace Android.Runtime
 		}
 
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
-		public static IntPtr ToJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
 
 		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
-		public static IntPtr NewLocalRef (IntPtr jobject) => jobject;
 		// References are kept by the table for the life of the process.
 		public static void DeleteLocalRef (IntPtr jobject) { }
 		public static void DeleteGlobalRef (IntPtr jobject) { }
-		public static void DeleteWeakGlobalRef (IntPtr jobject) { }
 
 		// Strings
 
@@ -107,11 +95,6 @@ namespace Android.Runtime
 		public static IntPtr NewArray (byte[] array) => JavaVM.NewHandle (array == null ? null : (byte[]) array.Clone ());
 		public static IntPtr NewArray (char[] array) => JavaVM.NewHandle (array == null ? null : (char[]) array.Clone ());
 		public static IntPtr NewArray (int[] array) => JavaVM.NewHandle (array == null ? null : (int[]) array.Clone ());
-		public static IntPtr NewArray (short[] array) => JavaVM.NewHandle (array == null ? null : (short[]) array.Clone ());
-		public static IntPtr NewArray (long[] array) => JavaVM.NewHandle (array == null ? null : (long[]) array.Clone ());
-		public static IntPtr NewArray (float[] array) => JavaVM.NewHandle (array == null ? null : (float[]) array.Clone ());
-		public static IntPtr NewArray (bool[] array) => JavaVM.NewHandle (array == null ? null : (bool[]) array.Clone ());
-		public static IntPtr NewArray (string[] array) => JavaVM.NewHandle (array == null ? null : (string[]) array.Clone ());
 
 		public static IntPtr NewArray<T> (T[] array)
 		{
@@ -133,15 +116,9 @@ namespace Android.Runtime
 		public static void CopyArray (IntPtr src, byte[] dest) => Copy (JavaVM.Resolve (src) as Array, dest);
 		public static void CopyArray (IntPtr src, char[] dest) => Copy (JavaVM.Resolve (src) as Array, dest);
 		public static void CopyArray (IntPtr src, int[] dest) => Copy (JavaVM.Resolve (src) as Array, dest);
-		public static void CopyArray (IntPtr src, short[] dest) => Copy (JavaVM.Resolve (src) as Array, dest);
-		public static void CopyArray (IntPtr src, long[] dest) => Copy (JavaVM.Resolve (src) as Array, dest);
 		public static void CopyArray (byte[] src, IntPtr dest) => Copy (src, JavaVM.Resolve (dest) as Array);
 		public static void CopyArray (char[] src, IntPtr dest) => Copy (src, JavaVM.Resolve (dest) as Array);
 		public static void CopyArray (int[] src, IntPtr dest) => Copy (src, JavaVM.Resolve (dest) as Array);
-		public static void CopyArray (short[] src, IntPtr dest) => Copy (src, JavaVM.Resolve (dest) as Array);
-		public static void CopyArray (long[] src, IntPtr dest) => Copy (src, JavaVM.Resolve (dest) as Array);
-
-		public static int GetArrayLength (IntPtr array_ptr) => (JavaVM.Resolve (array_ptr) as Array)?.Length ?? 0;
 
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
 		{
@@ -154,8 +131,6 @@ namespace Android.Runtime
 				result.SetValue (JavaConvert.FromJavaValue (items [i], element_type), i);
 			return result;
 		}
-
-		public static T[] GetArray<T> (IntPtr array_ptr) => (T[]) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
 	}
 
 	/// <summary>Turns the values a Java-side list or array holds into managed values of a given type.</summary>

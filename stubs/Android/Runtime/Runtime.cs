@@ -37,7 +37,6 @@ namespace Android.Runtime
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
@@ -63,8 +62,6 @@ namespace Android.Runtime
 	public class JavaList : Java.Lang.Object, IList
 	{
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public JavaList () : base (JavaVM.NewHandle (new List<object> ()), JniHandleOwnership.TransferLocalRef) { }
 
 		protected IList Items => JavaVM.Resolve (Handle) as IList ?? new List<object> ();
 
@@ -109,17 +106,12 @@ namespace Android.Runtime
 	{
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public JavaList () { }
-
 		public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
 			if (handle == IntPtr.Zero)
 				return null;
 			return JavaVM.GetPeer (handle) as IList<T> ?? new JavaList<T> (handle, transfer);
 		}
-
-		public static IntPtr ToLocalJniHandle (IList<T> items)
-			=> items == null ? IntPtr.Zero : JavaVM.NewHandle (items.Select (x => JavaConvert.ToJavaValue (x)).ToList ());
 
 		public new T this [int index] {
 			get => (T) JavaConvert.FromJavaValue (Items [index], typeof (T));

@@ -235,8 +235,6 @@ namespace Android.Views
 	{
 		IMenuItem Add (int groupId, int itemId, int order, string title);
 		IMenuItem FindItem (int id);
-		int Size ();
-		IMenuItem GetItem (int index);
 	}
 
 	/// <summary>The options menu of an activity.</summary>
@@ -252,8 +250,6 @@ namespace Android.Views
 		}
 
 		public IMenuItem FindItem (int id) => items.FirstOrDefault (i => i.ItemId == id);
-		public int Size () => items.Count;
-		public IMenuItem GetItem (int index) => items [index];
 
 		sealed class MenuItem : Java.Lang.Object, IMenuItem
 		{
@@ -278,7 +274,6 @@ namespace Android.Views
 	public class Window : Java.Lang.Object
 	{
 		public SoftInput SoftInputMode { get; private set; }
-		public int WindowAnimations => Attributes.WindowAnimations;
 		public WindowManagerLayoutParams Attributes { get; } = new WindowManagerLayoutParams ();
 		public WindowFeatures? Feature { get; private set; }
 
