@@ -184,7 +184,15 @@ namespace Stubs.AndroidHost
 			lock (Device.Toasts)
 				Device.Toasts.Clear ();
 			string note = null;
-			Device.Invoke (() => note = action ());
+			Device.Invoke (() => {
+				try {
+					note = action ();
+				} catch (Exception ex) {
+					// Thrown by the app's own handler: on a device the app would crash.
+					Device.Log ("E", "AndroidRuntime", "FATAL EXCEPTION: main\n" + ex);
+					Device.Crashed = ex;
+				}
+			});
 			WaitIdle (idleTimeoutMs);
 			LastOutput = (note != null ? note + "\n" : "") + Screen ();
 			return LastOutput;
