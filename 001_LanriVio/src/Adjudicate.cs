@@ -1175,11 +1175,13 @@ namespace LanriVio
 
             string msg = null;
 
-            // Unlock the controls on any result, so a failed password can be tried again.
-            m_bDisableControls = false;
+            // Unlock the controls on any failed result, so a failed password can be tried again.
+            // A successful login keeps them locked while the record is submitted.
+            bool bSubmitting = (e.Error == null) && !e.Cancelled && e.Result.Success;
+            m_bDisableControls = bSubmitting;
             RunOnUiThread(() =>
             {
-                SetProgressBar(false);
+                SetProgressBar(bSubmitting);
             });
 
             if (e.Error != null)
@@ -1233,9 +1235,10 @@ namespace LanriVio
 
             string msg = null;
 
+            bool bSaved = (e.Error == null) && !e.Cancelled && e.Result.Success;
             RunOnUiThread(() =>
             {
-                SetProgressBar(false, "");
+                SetProgressBar(bSaved, "");
             });
 
             if (e.Error != null)
@@ -1427,15 +1430,22 @@ namespace LanriVio
         {
             Bitmap imageBitmap = null;
 
-            using (WebClient wc = new WebClient())
+            try
             {
-                // Downloads synchronously on the calling thread. Data that is empty or cannot be
-                // decoded gives a null bitmap, which leaves the image view blank.
-                byte[] imageBytes = wc.DownloadData(url);
-                if (imageBytes != null && imageBytes.Length > 0)
+                using (WebClient wc = new WebClient())
                 {
-                    imageBitmap = BitmapFactory.DecodeByteArray(imageBytes, 0, imageBytes.Length);
+                    // Downloads synchronously on the calling thread. A failed download, or data that
+                    // is empty or cannot be decoded, gives a null bitmap, which leaves the image view blank.
+                    byte[] imageBytes = wc.DownloadData(url);
+                    if (imageBytes != null && imageBytes.Length > 0)
+                    {
+                        imageBitmap = BitmapFactory.DecodeByteArray(imageBytes, 0, imageBytes.Length);
+                    }
                 }
+            }
+            catch (Exception e)
+            {
+                Log.Error(Constants.LOG_TAG, "Adjudicate.GetImageBitmapFromUrl - Error: {0}", e.Message);
             }
 
             return imageBitmap;
