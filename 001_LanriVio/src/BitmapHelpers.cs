@@ -18,9 +18,9 @@ namespace LanriVio
 
 			// Dispose of the OLD bitmap if there was one
 			Android.Graphics.Drawables.Drawable oldDrawable = imageView.Drawable;
-			// The cast assumes the view only ever shows a BitmapDrawable; any other drawable type
-			// throws InvalidCastException here.
-			if (oldDrawable != null) {
+			// Only a BitmapDrawable holds a bitmap to recycle; any other drawable type is left
+			// alone here.
+			if (oldDrawable is Android.Graphics.Drawables.BitmapDrawable) {
 				((Android.Graphics.Drawables.BitmapDrawable)oldDrawable).Bitmap.Recycle();
 			}
 		}
