@@ -32,6 +32,8 @@ namespace LanriVio.Tests
                 string screen = device.Run("tap Inventory");
                 Assert.Contains("TextView \"Emma J.\"", screen);
                 Assert.Contains("TextView \"Sofia R.\"", screen);
+                Assert.Contains("== UHFMultiScan", device.Run("tap imgvAddPatron", "back", "tap imgvAddPatron"));
+                device.Run("back");
                 Assert.Contains("Enter Wristband Id", device.Run("tap imgvAddPatron", "tap Manual Entry"));
             }
         }

@@ -416,7 +416,7 @@ namespace LanriVio
             }
 
             // Controls stay locked while the scan or the manual entry dialog is open. They are
-            // released by OnDismiss or PatronRetrieveCompleted.
+            // released when the scan returns, by OnDismiss or by PatronRetrieveCompleted.
             m_bDisableControls = true;
             ScanMultiPlayer();
         }
@@ -543,8 +543,8 @@ namespace LanriVio
 
         /// <summary>
         /// This runs on the web service's completion callback, not necessarily the UI thread, so UI
-        /// updates are marshalled through RunOnUiThread. The patron view and avatar code further
-        /// down are not marshalled, however.
+        /// updates are marshalled through RunOnUiThread. The avatar is downloaded on a worker
+        /// thread and the patron view is built on the UI thread.
         /// </summary>
         void PatronRetrieveCompleted(object sender, LanriVio.PPRS.PatronRetrieveCompletedEventArgs e)
         {
@@ -618,29 +618,45 @@ namespace LanriVio
                     }
                 }
 
-                vwSinglePatron         = LayoutInflater.Inflate(Resource.Layout.SinglePatron, null);
-                imgvSinglePatron       = vwSinglePatron.FindViewById<ImageView>(Resource.Id.imgvSinglePatron);
-                lblSinglePatron        = vwSinglePatron.FindViewById<TextView>(Resource.Id.lblSingleName);
-                // The container, the avatar and the label all share one generated id. That id is
-                // the patron's ResourceId, which the long-click and remove code use to find both
-                // the player and the view.
-                vwSinglePatron.Id      = View.GenerateViewId();
-                imgvSinglePatron.Id    = vwSinglePatron.Id;
-                lblSinglePatron.Id     = vwSinglePatron.Id;
-                lblSinglePatron.Text   = player.DisplayName;
-                imgvSinglePatron.SetBackgroundColor(global::Android.Graphics.Color.Transparent);
-                imgvSinglePatron.LongClickable = true;
-
-                // The avatar is downloaded synchronously with WebClient. Any download failure
-                // throws from here, and an empty response leaves the image blank.
-                global::Android.Graphics.Bitmap bitmap = GetImageBitmapFromUrl(player.AvatarURL);
-                imgvSinglePatron.SetImageBitmap(bitmap);
-
-                imgvSinglePatron.LongClick += new EventHandler<View.LongClickEventArgs>(imgvPatron_OnLongClick);
-
-                player.ResourceId      = vwSinglePatron.Id;
                 m_oPatrons.Add(player);
-                llPatrons.AddView(vwSinglePatron);
+
+                System.Threading.Tasks.Task.Run(() =>
+                {
+                    // The avatar is downloaded with WebClient on a worker thread. A failed download
+                    // or an empty response leaves the image blank.
+                    global::Android.Graphics.Bitmap bitmap = null;
+                    try
+                    {
+                        bitmap = GetImageBitmapFromUrl(player.AvatarURL);
+                    }
+                    catch (Exception ex)
+                    {
+                        Android.Util.Log.Error(Constants.LOG_TAG, "Photos.PatronRetrieveCompleted - Avatar: {0}", ex.Message);
+                    }
+
+                    RunOnUiThread(() =>
+                    {
+                        vwSinglePatron         = LayoutInflater.Inflate(Resource.Layout.SinglePatron, null);
+                        imgvSinglePatron       = vwSinglePatron.FindViewById<ImageView>(Resource.Id.imgvSinglePatron);
+                        lblSinglePatron        = vwSinglePatron.FindViewById<TextView>(Resource.Id.lblSingleName);
+                        // The container, the avatar and the label all share one generated id. That id is
+                        // the patron's ResourceId, which the long-click and remove code use to find both
+                        // the player and the view.
+                        vwSinglePatron.Id      = View.GenerateViewId();
+                        imgvSinglePatron.Id    = vwSinglePatron.Id;
+                        lblSinglePatron.Id     = vwSinglePatron.Id;
+                        lblSinglePatron.Text   = player.DisplayName;
+                        imgvSinglePatron.SetBackgroundColor(global::Android.Graphics.Color.Transparent);
+                        imgvSinglePatron.LongClickable = true;
+
+                        imgvSinglePatron.SetImageBitmap(bitmap);
+
+                        imgvSinglePatron.LongClick += new EventHandler<View.LongClickEventArgs>(imgvPatron_OnLongClick);
+
+                        player.ResourceId      = vwSinglePatron.Id;
+                        llPatrons.AddView(vwSinglePatron);
+                    });
+                });
             }
             else // patron not found
             {
@@ -810,6 +826,7 @@ namespace LanriVio
                 case 49821:
                 {
                     Android.Util.Log.Debug(Constants.LOG_TAG, "Photos.OnActivityResult - UHFInventory");
+                    m_bDisableControls = false;
 
                     // If its from a scan
                     if (resultCode == Result.Ok)
@@ -869,6 +886,7 @@ namespace LanriVio
                 case 50932:
                 {
                     Android.Util.Log.Debug(Constants.LOG_TAG, "Photos.OnActivityResult - UHFScanMulti");
+                    m_bDisableControls = false;
 
                     // If its from a scan
                     if (resultCode == Result.Ok)
