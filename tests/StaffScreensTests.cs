@@ -59,7 +59,7 @@ namespace LanriVio.Tests
                 device.Run("tap btnRFID");
                 Assert.Contains("toast: Hello tag", device.Run("nfc Hello tag"));
                 Assert.Contains("toast: No message", device.Run("nfc"));
-                NdefRecord uri = new NdefRecord(NdefRecord.TnfWellKnown, new[] { (byte)'U' }, new byte[0], Encoding.ASCII.GetBytes("https://venue.example/p/1"));
+                NdefRecord uri = new NdefRecord(NdefRecord.TnfWellKnown, new[] { (byte)'U' }, new byte[0], Encoding.ASCII.GetBytes("\u0004venue.example/p/1"));
                 Assert.Contains("toast: https://venue.example/p/1", device.Host.Do(() =>
                 {
                     NfcAdapter.Deliver(new Tag(new byte[] { 1 }), new[] { new NdefMessage(new[] { uri }) });

@@ -160,9 +160,8 @@ namespace LanriVio
 
         public static string ParseUriRecord(NdefRecord record)
         {
-            byte[] payload = record.GetPayload();
-            var result = Encoding.ASCII.GetString(payload);
-            return result;
+            var result = record.ToUri();
+            return result?.ToString();
         }
 
         /// <summary>

@@ -92,6 +92,21 @@ namespace Android.Nfc
 		public byte[] GetTypeInfo () => type;
 		public byte[] GetPayload () => payload;
 
+		// The URI record's prefix codes (NFC Forum URI record type definition).
+		static readonly string[] UriPrefixes = {
+			"", "http://www.", "https://www.", "http://", "https://", "tel:", "mailto:", "ftp://anonymous:anonymous@", "ftp://ftp.",
+			"ftps://", "sftp://", "smb://", "nfs://", "ftp://", "dav://", "news:", "telnet://", "imap:", "rtsp://", "urn:", "pop:",
+			"sip:", "sips:", "tftp:", "btspp://", "btl2cap://", "btgoep://", "tcpobex://", "irdaobex://", "file://", "urn:epc:id:",
+			"urn:epc:tag:", "urn:epc:pat:", "urn:epc:raw:", "urn:epc:", "urn:nfc:" };
+
+		/// <summary>A well-known "U" record's URI: the prefix its first payload byte codes, then the UTF-8 rest; else null.</summary>
+		public Android.Net.Uri ToUri ()
+		{
+			if (Tnf != TnfWellKnown || Encoding.ASCII.GetString (type) != "U" || payload.Length == 0 || payload [0] >= UriPrefixes.Length)
+				return null;
+			return new Android.Net.Uri (UriPrefixes [payload [0]] + Encoding.UTF8.GetString (payload, 1, payload.Length - 1));
+		}
+
 		/// <summary>"text/plain" for a well-known text record, the type itself for a MIME record, else null.</summary>
 		public string ToMimeType ()
 		{

@@ -51,14 +51,15 @@ namespace Android.Net
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
 	public sealed class Uri : Java.Lang.Object, Android.OS.IParcelable
 	{
-		Uri (string path) { Path = path; }
+		readonly string text;
+
+		internal Uri (string text, string path = null) { this.text = text; Path = path; }
 
 		public string Path { get; }
-		public string Scheme => "file";
 
-		public static Uri FromFile (Java.IO.File file) => new Uri (file.AbsolutePath);
+		public static Uri FromFile (Java.IO.File file) => new Uri ("file://" + file.AbsolutePath, file.AbsolutePath);
 
-		public override string ToString () => "file://" + Path;
+		public override string ToString () => text;
 	}
 
 	[Register ("android/net/ConnectivityManager", DoNotGenerateAcw = true)]
