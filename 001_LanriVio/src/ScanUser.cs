@@ -50,7 +50,7 @@ namespace LanriVio
             // The visible-password variation with no suggestions keeps autocorrect from changing
             // characters typed by the keyboard-wedge scanner, and cap characters upper-cases
             // manual entry.
-            this.txtScanInput.InputType = InputTypes.TextFlagNoSuggestions | InputTypes.TextFlagCapCharacters | InputTypes.TextVariationVisiblePassword;
+            this.txtScanInput.InputType = InputTypes.ClassText | InputTypes.TextFlagNoSuggestions | InputTypes.TextFlagCapCharacters | InputTypes.TextVariationVisiblePassword;
 
             this.btnConfirm.Click += this.btnConfirm_Click;
             this.btnCancel.Click += this.btnCancel_Click;
