@@ -103,7 +103,7 @@ namespace LanriVio.Tests
         {
             using (TestDevice device = OpenScoreEntry())
             {
-                Assert.Contains("toast: Please select a Challenge", device.Run("tap btnSubmit"));
+                Assert.Contains("toast: Please enter a Score", device.Run("pick spnGames 1", "tap btnSubmit"));
                 Assert.Contains("toast: Please enter a Score", device.Run("tap Partner Pass", "tap btnSubmit"));
                 Assert.Contains("toast: Please add a Challenger", device.Run("type txtScore 12", "tap btnSubmit"));
                 Challenger(device, 1, "WB1001");

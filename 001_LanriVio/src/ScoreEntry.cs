@@ -153,6 +153,7 @@ namespace LanriVio
                     // The spinner positions line up with m_oGames because both are filled in the
                     // same loop in MobileGameRetrieveCompleted.
                     m_oCurrentGame = m_oGames[m_iGameSelectedIndex];
+                    m_iCurrentGameId = m_oCurrentGame.ResourceId;
                     lblUnits.Text = m_oCurrentGame.ScoreUnits;
 
                     // Single-player games drop any second challenger and hide its panel, so Submit
@@ -228,8 +229,8 @@ namespace LanriVio
 
                         IList<string> tagData = Com.Calnenex.Android.Calranix.Cyridex.App.UHF;
                         // Only the last entry of the tag list is kept, so with several tags the
-                        // last one wins. With an empty list strData stays "" and the Substring
-                        // below throws.
+                        // last one wins. With an empty list strData stays "" and the scan is
+                        // dropped below.
                         for (int i = 0; i < tagData.Count; i++)
                         {
                             strData = tagData[i];
@@ -237,8 +238,13 @@ namespace LanriVio
 
                         // Spaces are stripped and the value upper-cased before the first four
                         // characters are dropped; a tag shorter than four characters after
-                        // stripping throws here.
+                        // stripping is dropped and the controls are unlocked.
                         strData = strData.Replace(" ", "").ToUpper();
+                        if (strData.Length < 4)
+                        {
+                            m_bDisableControls = false;
+                            return;
+                        }
                         strData = strData.Substring(4);
 
                         SetProgressBar(true, "retrieving user info");
@@ -423,8 +429,8 @@ namespace LanriVio
             if (TimeoutApp())
                 return;
 
-            // m_iCurrentGameId is set only by the game buttons, so picking a game through the
-            // spinner alone still leaves this check failing.
+            // m_iCurrentGameId is set by the game buttons and by the spinner; 0 means no game
+            // has been chosen yet.
             if (m_iCurrentGameId == 0)
             {
                 DisplayToastMsg("Please select a Challenge", ToastLength.Short, GravityFlags.Bottom, 0, 200);
@@ -863,10 +869,23 @@ namespace LanriVio
 
                 RunOnUiThread(() => lblCurrentPlayer.Text = m_oCurrentPlayer.DisplayName);
 
-                // The avatar is downloaded synchronously inside this callback before being set on
-                // the UI thread.
-                Bitmap imageBitmap = GetImageBitmapFromUrl(m_oCurrentPlayer.AvatarURL);
-                RunOnUiThread(() => imgvCurrentPlayer.SetImageBitmap(imageBitmap));
+                // The avatar is downloaded on a background task and then set on the UI thread; a
+                // failed download leaves the image blank.
+                string sAvatarURL = m_oCurrentPlayer.AvatarURL;
+                ImageView imgvTarget = imgvCurrentPlayer;
+                System.Threading.Tasks.Task.Run(() =>
+                {
+                    Bitmap imageBitmap = null;
+                    try
+                    {
+                        imageBitmap = GetImageBitmapFromUrl(sAvatarURL);
+                    }
+                    catch (Exception ex)
+                    {
+                        Android.Util.Log.Error(Constants.LOG_TAG, "ScoreEntry.PatronRetrieveCompleted - Avatar error: {0}", ex.Message);
+                    }
+                    RunOnUiThread(() => imgvTarget.SetImageBitmap(imageBitmap));
+                });
             }
             else
             {
