@@ -43,11 +43,12 @@ namespace LanriVio.Tests
                 string screen = device.Run("camera " + Data("rotated.jpg"), "tap btnCamera");
                 Assert.Contains("toast: Pre Load and Resize Width = 1200 Height = 800", screen);
                 Assert.Contains("toast: Load and Resize Width = 200 Height = 300", screen);
-                Assert.Contains("imgPhoto ImageView image 300x200", screen);
+                Assert.Contains("imgPhoto ImageView image 200x300", screen);
                 Assert.True(File.Exists(System.IO.Path.Combine(device.DataDir, "sdcard", "Pictures", "LanriVio", "game.jpg")));
                 Assert.Contains("txtMessage TextView \"Image Capture Cancelled\"", device.Run("camera cancel", "tap btnCamera"));
                 Assert.Contains("NDEFMessage TextView \"Created\"", device.Run("tap btnRFID"));
                 Assert.Contains("== MainActivity", device.Run("back", "tap btnLogout"));
+                Assert.Contains("== Login", device.Run("back"));
             }
         }
 

@@ -152,9 +152,10 @@ namespace LanriVio
             // Move to the main activity
             //
             var activity2 = new Intent(this, typeof(MainActivity));
-            // This starts MainActivity on top of this one and does not finish this activity, so it
-            // stays on the back stack.
+            // This starts MainActivity and finishes this activity, so it does not stay on the
+            // back stack.
             StartActivity(activity2);
+            Finish();
         }
 
         //
@@ -232,6 +233,11 @@ namespace LanriVio
         //
         protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
         {
+            // After the activity was recreated while the camera was in front, the photo is found
+            // again where doCaptureAssociationPhoto had the camera write it.
+            if (m_imageFile == null)
+                m_imageFile = new Java.IO.File(m_oFilesDir, "game.jpg");
+
             //
             // Did the user cancel the picture capture?
             //
@@ -322,22 +328,9 @@ namespace LanriVio
 
                     //
                     // Should the image be rotated?
-                    // Rotate the image
-                    if (nRotationAngle != 0)
-                    {
-                        // The rotation is always 90 degrees whatever nRotationAngle holds. The
-                        // width and height passed are the bitmap's own, so the scale factors come
-                        // to 1.
-                        Bitmap adjustedBitmap = resizeAndRotate(bitmap, bitmap.Width, bitmap.Height, 90);
-
-                        m_imgPhoto.SetImageBitmap(adjustedBitmap);
-                        // The rotated bitmap stays referenced by the ImageView; clearing the local
-                        // only drops this reference.
-                        adjustedBitmap = null;
-                    }
-                    // No rotation required
-                    else
-                        m_imgPhoto.SetImageBitmap(bitmap);
+                    // LoadAndResizeBitmap has already turned the bitmap by the EXIF angle that
+                    // nRotationAngle holds, so it is shown as loaded.
+                    m_imgPhoto.SetImageBitmap(bitmap);
 
                     // show the size of the image and the rotation
                     m_txtMessage.Text = "Width " + bitmap.Width + "Height " + bitmap.Height + "Rotation " + nRotationAngle;
