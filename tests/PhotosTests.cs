@@ -99,6 +99,22 @@ namespace LanriVio.Tests
         }
 
         [Fact]
+        public void PhotoDeletedBeforeItsUploadIsDropped()
+        {
+            using (TestDevice device = OpenPhotos())
+            {
+                device.Run("tap imgvPhoto1");
+                Patron(device, "WB1003");
+                device.Run("tap btnUpload");
+                foreach (string photo in Directory.GetFiles(Path.Combine(device.DataDir, "sdcard"), "*.jpg", SearchOption.AllDirectories))
+                    File.Delete(photo);
+                Assert.DoesNotContain("the app crashed", device.Run("ok"));
+                lock (device.Host.Server.Data)
+                    Assert.Empty(device.Host.Server.Data.Documents);
+            }
+        }
+
+        [Fact]
         public void FailedUploadIsRetriedAndSentAfterARestart()
         {
             using (TestDevice first = OpenPhotos())

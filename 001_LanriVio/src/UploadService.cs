@@ -270,14 +270,24 @@ namespace LanriVio
                     // reads them later to send the metadata.
                     m_sCurrentFileName = m_oUploads[nIndex].FileName;
                     m_sCurrentFileExt = m_oUploads[nIndex].Extension;
-                    // A missing file makes ReadAllBytes throw here, before the status changes, and
-                    // the exception is unobserved because this method is async void.
+                    // A missing file makes ReadAllBytes throw here, before the status changes; the
+                    // item is then marked Complete so it leaves the queue and the next one is tried.
                     m_bCurrentSpecial = m_oUploads[nIndex].Special;
 
                     //
                     // Read in the bytes from the file to memory
                     //
-                    byte[] bPhotoFile = File.ReadAllBytes(m_sCurrentPathFull);
+                    byte[] bPhotoFile;
+                    try
+                    {
+                        bPhotoFile = File.ReadAllBytes(m_sCurrentPathFull);
+                    }
+                    catch (IOException ex)
+                    {
+                        Android.Util.Log.Error(LanriVio.Constants.LOG_TAG, "UploadService.UploadPhoto - Cannot read file: {0}", ex.Message.ToString());
+                        m_oUploads[nIndex].Status = Constants.UploadStatus.Complete;
+                        continue;
+                    }
 
                     // Set upload state - successive calls
                     m_oUploads[nIndex].Status = Constants.UploadStatus.Uploading;
