@@ -60,6 +60,7 @@ namespace LanriVio.Tests
                 screen = device.Run("longtap " + id);
                 Assert.Contains("-- alert: Remove this patron? --", screen);
                 Assert.DoesNotContain("Emma J.", device.Run("ok"));
+                Assert.Contains("TextView \"Guest P0005\"", Patron(device, "WB1005"));
             }
         }
 

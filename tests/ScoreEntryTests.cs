@@ -83,7 +83,9 @@ namespace LanriVio.Tests
                 device.Run("cancel");
                 Assert.Contains("toast: Please add another Challenger", device.Run("type txtScore 5", "tap btnSubmit"));
                 Challenger(device, 2, "ZZ0001");
-                Assert.Contains("lblPlayer2 TextView \"Guest P0006\"", device.Run("ok"));
+                screen = device.Run("ok");
+                Assert.Contains("lblPlayer2 TextView \"Guest P0006\"", screen);
+                Assert.Contains("imgvPlayer2 ImageView (empty)", screen);
                 lock (device.Host.Server.Data)
                     Assert.Contains(device.Host.Server.Data.Patrons, p => p.WristbandId == "ZZ0001");
             }

@@ -307,7 +307,8 @@ namespace Stubs.PPRS
                 Email = patron.Email,
                 // The EPC when the wristband has one, else its printed id: either finds the patron again.
                 epcData = patron.EPC.Length > 0 ? patron.EPC : patron.WristbandId,
-                AvatarURL = BaseUrl + "/avatars/" + patron.PID + ".png",
+                // A guest, whose wristband is not registered, has no photo.
+                AvatarURL = patron.Registered ? BaseUrl + "/avatars/" + patron.PID + ".png" : "",
                 DOB = patron.DOB,
                 NationalityCode = patron.NationalityCode,
                 NationalityDescription = description ?? ""
