@@ -565,7 +565,7 @@ namespace LanriVio
             });
         }
         //---------------------------------------------------------------------------------
-        //Event Winehouse
+        //Event Handlers
         private void imgvHome_OnClick(object sender, EventArgs eventArg)
         {
             if (m_bDisableControls)
@@ -577,7 +577,7 @@ namespace LanriVio
             Finish();
         }
         //---------------------------------------------------------------------------------
-        //Event Winehouse
+        //Event Handlers
         private void imgvNextRecord_OnClick(object sender, EventArgs eventArg)
         {
             if (m_bDisableControls)
@@ -633,7 +633,7 @@ namespace LanriVio
             RetrievePlayerInfo();
         }
         //---------------------------------------------------------------------------------
-        //Event Winehouse
+        //Event Handlers
         private void imgvPreviousRecord_OnClick(object sender, EventArgs eventArg)
         {
             if (m_bDisableControls)
@@ -996,7 +996,7 @@ namespace LanriVio
             m_oPPRS.LogonAsync(oVenue.VenueId, sUserName, sPassword);
         }
         //---------------------------------------------------------------------------------
-        //Event Winehouse
+        //Event Handlers
         private void btnApprove_Click(object sender, EventArgs eventArg)
         {
             if (m_bDisableControls)
@@ -1110,7 +1110,7 @@ namespace LanriVio
             DisplayAlertMsg(Constants.ALERT_ID_ConfirmAdjudication, "", sMsg, true, GravityFlags.Bottom, "Ok", "Cancel");
         }
         //---------------------------------------------------------------------------------
-        //Event Winehouse
+        //Event Handlers
         private void btnReject_Click(object sender, EventArgs eventArg)
         {
             if (m_bDisableControls)
@@ -1124,7 +1124,7 @@ namespace LanriVio
 
         }
         //---------------------------------------------------------------------------------
-        //Event Winehouse
+        //Event Handlers
         private void btnLogout_Click(object sender, EventArgs eventArg)
         {
             // Also blocked while busy. A timeout calls this directly and returns early if controls
