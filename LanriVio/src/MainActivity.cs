@@ -862,8 +862,7 @@ namespace LanriVio
 
             TimeSpan TimeDifference = DateTime.Now.Subtract( Constants.g_TimeoutDT );
 
-            // Compares against the constant APPLICATION_TIMEOUT, not the timeout preference saved
-            // in Settings.
+            // APPLICATION_TIMEOUT holds the timeout saved in Settings; SaveAppPreference updates it.
             if ( TimeDifference.TotalMinutes >= Constants.APPLICATION_TIMEOUT )
             {
                 m_iLoginStatus = 0;
