@@ -466,7 +466,7 @@ namespace LanriVio
 
                 FragmentTransaction ftSearch = FragmentManager.BeginTransaction();
                 Dialog_EnterUser = new ScanUser();
-                Dialog_EnterUser.SetStyle((int)DialogFragmentStyle.Normal, Resource.Style.LORDELOR_Theme_Dialog);
+                Dialog_EnterUser.SetStyle(DialogFragmentStyle.Normal, Resource.Style.LORDELOR_Theme_Dialog);
                 Dialog_EnterUser.OnScanUserComplete += Dialog_OnEnterUserComplete;
                 Dialog_EnterUser.Show(ftSearch, "Enter Wristband Id");
             }
@@ -478,7 +478,7 @@ namespace LanriVio
 
                 FragmentTransaction ftSearch = FragmentManager.BeginTransaction();
                 Dialog_EnterUser = new ScanUser();
-                Dialog_EnterUser.SetStyle((int)DialogFragmentStyle.Normal, Resource.Style.LORDELOR_Theme_Dialog);
+                Dialog_EnterUser.SetStyle(DialogFragmentStyle.Normal, Resource.Style.LORDELOR_Theme_Dialog);
                 Dialog_EnterUser.OnScanUserComplete += Dialog_OnEnterUserComplete;
                 Dialog_EnterUser.Show(ftSearch, "Enter Wristband Id");
             }
@@ -505,7 +505,7 @@ namespace LanriVio
 
                 FragmentTransaction ftSearch = FragmentManager.BeginTransaction();
                 Dialog_EnterUser = new ScanUser();
-                Dialog_EnterUser.SetStyle((int)DialogFragmentStyle.Normal, Resource.Style.LORDELOR_Theme_Dialog);
+                Dialog_EnterUser.SetStyle(DialogFragmentStyle.Normal, Resource.Style.LORDELOR_Theme_Dialog);
                 Dialog_EnterUser.OnScanUserComplete += Dialog_OnEnterUserComplete;
                 Dialog_EnterUser.Show(ftSearch, "Enter Wristband Id");
             }
@@ -517,7 +517,7 @@ namespace LanriVio
 
                 FragmentTransaction ftSearch = FragmentManager.BeginTransaction();
                 Dialog_EnterUser = new ScanUser();
-                Dialog_EnterUser.SetStyle((int)DialogFragmentStyle.Normal, Resource.Style.LORDELOR_Theme_Dialog);
+                Dialog_EnterUser.SetStyle(DialogFragmentStyle.Normal, Resource.Style.LORDELOR_Theme_Dialog);
                 Dialog_EnterUser.OnScanUserComplete += Dialog_OnEnterUserComplete;
                 Dialog_EnterUser.Show(ftSearch, "Enter Wristband Id");
             }
@@ -849,7 +849,7 @@ namespace LanriVio
                             // Launch entry dialog
                             FragmentTransaction ftSearch = FragmentManager.BeginTransaction();
                             Dialog_EnterUser = new ScanUser();
-                            Dialog_EnterUser.SetStyle((int)DialogFragmentStyle.Normal, Resource.Style.LORDELOR_Theme_Dialog);
+                            Dialog_EnterUser.SetStyle(DialogFragmentStyle.Normal, Resource.Style.LORDELOR_Theme_Dialog);
                             Dialog_EnterUser.OnScanUserComplete += Dialog_OnEnterUserComplete;
                             Dialog_EnterUser.Show(ftSearch, "Enter Wristband Id");
                         }
@@ -939,7 +939,7 @@ namespace LanriVio
                             // Launch entry dialog
                             FragmentTransaction ftSearch = FragmentManager.BeginTransaction();
                             Dialog_EnterUser = new ScanUser();
-                            Dialog_EnterUser.SetStyle((int)DialogFragmentStyle.Normal, Resource.Style.LORDELOR_Theme_Dialog);
+                            Dialog_EnterUser.SetStyle(DialogFragmentStyle.Normal, Resource.Style.LORDELOR_Theme_Dialog);
                             Dialog_EnterUser.OnScanUserComplete += Dialog_OnEnterUserComplete;
                             Dialog_EnterUser.Show(ftSearch, "Enter Wristband Id");
                         }
