@@ -219,11 +219,9 @@ namespace LanriVio
 
             // Instantiate the web service communication
             // Create the web service instances
-            int ret = InitializePPRS();
-
             // Without a service object no request can be made, so setup stops here. Navigation is
             // not wired up and the list is never fetched.
-            if (ret != 0)
+            if (InitializePPRS() != 0)
             {
                 // error
                 DisplayAlertMsg(null, "", "Error communicating with server", false, GravityFlags.Center, "Ok", "Cancel");
@@ -938,9 +936,6 @@ namespace LanriVio
 
                 btnOk.Click += (sender, e) =>
                 {
-                    string sVenueName;
-                    sVenueName = m_sVenueName;
-
                     string username = m_sUsername;
                     // Spaces at the start and end are trimmed off the password before the empty
                     // check and before it is sent.

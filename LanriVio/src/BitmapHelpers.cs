@@ -32,8 +32,6 @@ namespace LanriVio
 			// With InJustDecodeBounds set this call returns no bitmap and only fills OutWidth and
 			// OutHeight, so nothing is allocated for the pixels.
 			BitmapFactory.DecodeFile(fileName, options);
-			int height2 = options.OutHeight;
-			int width2 = options.OutWidth;
 
 			// Next we calculate the ratio that we need to resize the image by
 			// in order to fit the requested dimensions.

@@ -86,8 +86,7 @@ namespace LanriVio
 			m_txtMessage.Text = String.Format("Logging on to {0} ...", m_Venue.VenueName);
 
 			// initialize PPRS
-			int HTTPReturnCode = InitializePPRS();
-			if (HTTPReturnCode != 0)
+			if (InitializePPRS() != 0)
 			{
 				// show the error returned from initialize PPRS
 				m_txtMessage.Text = m_LastError;

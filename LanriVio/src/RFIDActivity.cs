@@ -94,8 +94,7 @@ namespace LanriVio
                 return;
             }
 
-            string check = Android.Nfc.NfcAdapter.ExtraTag;
-            if(check.Contains("nfc"))
+            if(Android.Nfc.NfcAdapter.ExtraTag.Contains("nfc"))
             {
                 HandleNFC(intent, true);
             }
@@ -132,7 +131,6 @@ namespace LanriVio
                             {
                                 if (Android.Nfc.NdefRecord.TnfWellKnown == record.Tnf)
                                 {
-                                    var check = record.GetTypeInfo();
                                     string s = Encoding.ASCII.GetString(record.GetTypeInfo());
                                     if (record.ToMimeType() == "text/plain" || s == "T") //A String
                                     {
@@ -160,8 +158,7 @@ namespace LanriVio
 
         public static string ParseUriRecord(NdefRecord record)
         {
-            var result = record.ToUri();
-            return result?.ToString();
+            return record.ToUri()?.ToString();
         }
 
         /// <summary>

@@ -705,8 +705,7 @@ namespace LanriVio
 
         private void DisplayToastMsg(string Message, ToastLength Duration, GravityFlags Gravity, int xOffset, int yOffset)
         {
-            string sMsg = Message;
-            Toast toast = Toast.MakeText(this, sMsg, Duration);
+            Toast toast = Toast.MakeText(this, Message, Duration);
             toast.SetGravity(Gravity, xOffset, yOffset);
             toast.Show();
         }
