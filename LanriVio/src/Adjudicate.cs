@@ -700,7 +700,7 @@ namespace LanriVio
 
                     // 1 means approve and 0 means reject. ConfirmLogin reads this for the dialog
                     // title, and LoginCompleted reads it to choose saving or rejecting.
-                    m_oCurrentRecord.Result = 1;
+                    m_oCurrentRecord.Result = Constants.ADJUDICATION_RESULT_Accepted;
 
                     // Request login information
                     ConfirmLogin();
@@ -728,7 +728,7 @@ namespace LanriVio
                             SetProgressBar(true);
                         });
 
-                        m_oCurrentRecord.Result = 0;
+                        m_oCurrentRecord.Result = Constants.ADJUDICATION_RESULT_Rejected;
 
                         // Request login information
                         ConfirmLogin();
@@ -915,9 +915,9 @@ namespace LanriVio
 
                 Dialog_Login.SetCanceledOnTouchOutside(false);
 
-                if (m_oCurrentRecord.Result == 1)
+                if (m_oCurrentRecord.Result == Constants.ADJUDICATION_RESULT_Accepted)
                     Dialog_Login.SetTitle("Confirm Record Approval");
-                else if (m_oCurrentRecord.Result == 0)
+                else if (m_oCurrentRecord.Result == Constants.ADJUDICATION_RESULT_Rejected)
                     Dialog_Login.SetTitle("Confirm Record Rejection");
 
                 TextView txtVenue = (TextView) Dialog_Login.FindViewById(Resource.Id.login_txtVenue);
@@ -1211,13 +1211,13 @@ namespace LanriVio
                 // Result was set in OnAlertComplete before ConfirmLogin. Approval first saves each
                 // challenger's details, one after another, and only then accepts the record.
                 // Rejection skips the saves and goes straight to accept with false.
-                if (m_oCurrentRecord.Result == 1)
+                if (m_oCurrentRecord.Result == Constants.ADJUDICATION_RESULT_Accepted)
                 {
                     // Save any changes first, than accept the World record
                     m_iCurrentPlayer = 1;
                     m_oPPRS.PatronSaveAsync(m_oPlayer1.PID, m_oPlayer1.Email, (m_oPlayer1.DOB), m_oPlayer1.NationalityCode);
                 }
-                else if (m_oCurrentRecord.Result == 0)
+                else if (m_oCurrentRecord.Result == Constants.ADJUDICATION_RESULT_Rejected)
                 {
                     m_oPPRS.WorldRecordsAcceptAsync(m_sVenueId, m_sUsername, m_oCurrentRecord.Id, false, true);
                 }
@@ -1327,7 +1327,7 @@ namespace LanriVio
                 // Display Result
                 msg = "";
 
-                if (m_oCurrentRecord.Result == 1)
+                if (m_oCurrentRecord.Result == Constants.ADJUDICATION_RESULT_Accepted)
                 {
                     // A server warning takes the place of the default success text, but the result
                     // is still reported as Success.

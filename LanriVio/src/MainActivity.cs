@@ -208,7 +208,7 @@ namespace LanriVio
                     // login activity that returns Ok.
                     if ( resultCode == Result.Ok )
                     {
-                        m_iLoginStatus = 1;
+                        m_iLoginStatus = Constants.LOGIN_STATUS_LOGGED_IN;
                         Constants.ResetTimeout();
                     }
                     break;
@@ -230,7 +230,7 @@ namespace LanriVio
                         }
                         else if ( sScoreEntryResult == "TIMEOUT" )
                         {
-                            m_iLoginStatus = 0;
+                            m_iLoginStatus = Constants.LOGIN_STATUS_LOGGED_OUT;
                             lblInfo.Text = "";
                             m_iButtonClick = -1;
                         }
@@ -250,7 +250,7 @@ namespace LanriVio
                         }
                         else if ( sAdjudicatorResult == "TIMEOUT" )
                         {
-                            m_iLoginStatus = 0;
+                            m_iLoginStatus = Constants.LOGIN_STATUS_LOGGED_OUT;
                             lblInfo.Text = "";
                             m_iButtonClick = -1;
                         }
@@ -270,7 +270,7 @@ namespace LanriVio
                         }
                         else if ( sPhotographyResult == "TIMEOUT" )
                         {
-                            m_iLoginStatus = 0;
+                            m_iLoginStatus = Constants.LOGIN_STATUS_LOGGED_OUT;
                             lblInfo.Text = "";
                             m_iButtonClick = -1;
                             // Returning here stops a timed-out photos session from setting
@@ -580,7 +580,7 @@ namespace LanriVio
                 msg = e.Result.ErrorStr;
                 // A failed login only clears the status here. lblInfo keeps whatever it showed
                 // before.
-                m_iLoginStatus = 0;
+                m_iLoginStatus = Constants.LOGIN_STATUS_LOGGED_OUT;
                 RunOnUiThread( () =>
                 {
                     DisplayAlertMsg( "Login failed", msg, false );
@@ -589,7 +589,7 @@ namespace LanriVio
             }
 
             msg = "Login Successful";
-            m_iLoginStatus = 1;
+            m_iLoginStatus = Constants.LOGIN_STATUS_LOGGED_IN;
 
             // A successful login restarts the inactivity clock, so the timeout counts from this
             // point.
@@ -701,7 +701,7 @@ namespace LanriVio
             {
                 msg = e.Result.ErrorStr;
                 // A failed rights check also logs the user out.
-                m_iLoginStatus = 0;
+                m_iLoginStatus = Constants.LOGIN_STATUS_LOGGED_OUT;
                 RunOnUiThread( () =>
                 {
                     DisplayAlertMsg( "User rights failed", msg, false );
@@ -738,7 +738,7 @@ namespace LanriVio
                     {
                         // A user without adjudication rights is logged out, not just refused, so
                         // the next press of any button asks for a login again.
-                        m_iLoginStatus = 0;
+                        m_iLoginStatus = Constants.LOGIN_STATUS_LOGGED_OUT;
                         RunOnUiThread( () =>
                         {
                             lblInfo.Text = "";
@@ -756,7 +756,7 @@ namespace LanriVio
         private Boolean UserLoggedIn()
         {
             // Holds the timeout check apart from this test. Callers run TimeoutApp first.
-            return m_iLoginStatus == 1;
+            return m_iLoginStatus == Constants.LOGIN_STATUS_LOGGED_IN;
         }
 
         // Utility methods
@@ -857,7 +857,7 @@ namespace LanriVio
         /// </summary>
         private void TimeoutApp()
         {
-            if ( m_iLoginStatus == 0 )
+            if ( m_iLoginStatus == Constants.LOGIN_STATUS_LOGGED_OUT )
                 return;
 
             TimeSpan TimeDifference = DateTime.Now.Subtract( Constants.g_TimeoutDT );
@@ -865,7 +865,7 @@ namespace LanriVio
             // APPLICATION_TIMEOUT holds the timeout saved in Settings; SaveAppPreference updates it.
             if ( TimeDifference.TotalMinutes >= Constants.APPLICATION_TIMEOUT )
             {
-                m_iLoginStatus = 0;
+                m_iLoginStatus = Constants.LOGIN_STATUS_LOGGED_OUT;
                 // lblInfo is written on the calling thread. The button click handlers that call
                 // this method run on the UI thread.
                 lblInfo.Text   = "";
@@ -884,14 +884,14 @@ namespace LanriVio
         /// </summary>
         private void TimeoutAppFromPreviousActivity()
         {
-            if ( m_iLoginStatus == 0 )
+            if ( m_iLoginStatus == Constants.LOGIN_STATUS_LOGGED_OUT )
                 return;
 
             TimeSpan TimeDifference = DateTime.Now.Subtract( Constants.g_TimeoutDT );
 
             if ( TimeDifference.TotalMinutes >= Constants.APPLICATION_TIMEOUT )
             {
-                m_iLoginStatus = 0;
+                m_iLoginStatus = Constants.LOGIN_STATUS_LOGGED_OUT;
                 lblInfo.Text   = "";
                 RunOnUiThread( () => 
                 {

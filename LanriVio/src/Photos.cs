@@ -300,7 +300,7 @@ namespace LanriVio
                 // Call the intent to start the camera
                 Intent i = new Intent(MediaStore.ActionImageCapture);
                 i.PutExtra(MediaStore.ExtraOutput, Uri.FromFile(m_oImageFile));
-                StartActivityForResult(i, 7);
+                StartActivityForResult(i, Constants.ACTIVITY_REQUEST_TakePicture);
             }
             catch (Exception ex)
             {
@@ -488,7 +488,7 @@ namespace LanriVio
 
                 Intent nextScreen = new Intent(this, typeof(UHFMultiScan));
                 nextScreen.PutExtra(App.IntentParameterScanMulti, false);
-                StartActivityForResult(nextScreen, 50932);
+                StartActivityForResult(nextScreen, App.ACTIVITYREQUESTUHFScanMulti);
             }
         }
 
@@ -527,7 +527,7 @@ namespace LanriVio
 
                 Intent nextScreen = new Intent(this, typeof(UHFInventory));
                 nextScreen.PutExtra(App.IntentParameterScanMulti, false);
-                StartActivityForResult(nextScreen, 49821);
+                StartActivityForResult(nextScreen, App.ACTIVITYREQUESTUHFInventory);
             }
         }
 
@@ -731,7 +731,7 @@ namespace LanriVio
             switch (requestCode)
             {
                 // Request to take a photos
-                case 7:
+                case Constants.ACTIVITY_REQUEST_TakePicture:
                 {
                     if (resultCode == Result.Canceled) return;
                     if (resultCode == Result.Ok)
@@ -823,7 +823,7 @@ namespace LanriVio
                 break;
 
                 // UHFInventory returns a value
-                case 49821:
+                case App.ACTIVITYREQUESTUHFInventory:
                 {
                     Android.Util.Log.Debug(Constants.LOG_TAG, "Photos.OnActivityResult - UHFInventory");
                     m_bDisableControls = false;
@@ -883,7 +883,7 @@ namespace LanriVio
                 }
                 break;
 
-                case 50932:
+                case App.ACTIVITYREQUESTUHFScanMulti:
                 {
                     Android.Util.Log.Debug(Constants.LOG_TAG, "Photos.OnActivityResult - UHFScanMulti");
                     m_bDisableControls = false;

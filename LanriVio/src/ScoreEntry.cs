@@ -193,7 +193,7 @@ namespace LanriVio
 
             // Request code shared with ScanPlayer's StartActivityForResult; both must change
             // together or scan results are ignored.
-            if (requestCode == 49821)
+            if (requestCode == Com.Calnenex.Android.Calranix.Cyridex.App.ACTIVITYREQUESTUHFInventory)
             {
                 Android.Util.Log.Debug(Constants.LOG_TAG, "ScoreEntry.OnActivityResult - UHFInventory");
                 if (resultCode == Result.Canceled)
@@ -323,7 +323,7 @@ namespace LanriVio
                 Intent iUHF = new Intent(this, typeof(Com.Calnenex.Android.Calranix.Cyridex.UHFInventory));
                 // Single-tag scan; OnActivityResult still reads the tag list.
                 iUHF.PutExtra(Com.Calnenex.Android.Calranix.Cyridex.App.IntentParameterScanMulti, false);
-                StartActivityForResult(iUHF, 49821);
+                StartActivityForResult(iUHF, Com.Calnenex.Android.Calranix.Cyridex.App.ACTIVITYREQUESTUHFInventory);
             }
         }
 
