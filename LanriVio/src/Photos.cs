@@ -1346,7 +1346,7 @@ namespace LanriVio
 
         private bool IsNetworkConnected()
         {
-            // 1. Network connectivity check using ConnectivityManager
+            // Network connectivity check using ConnectivityManager
             global::Android.Net.ConnectivityManager connectivityManager = (global::Android.Net.ConnectivityManager)GetSystemService(Context.ConnectivityService);
             global::Android.Net.NetworkInfo activeNetworkInfo = connectivityManager.ActiveNetworkInfo;
 
