@@ -3,7 +3,6 @@ using Android.Runtime;
 using Java.Lang;
 using System.Runtime.CompilerServices;
 using JavaObject = Java.Lang.Object;
-using IJavaObject = Java.Lang.Object;
 using Object = Java.Lang.Object;
 using String = System.String;
 using Math = System.Math;
