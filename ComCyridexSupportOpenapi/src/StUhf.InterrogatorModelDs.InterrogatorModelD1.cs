@@ -83,7 +83,7 @@ namespace Com.Cyridex.Support.Openapi {
                 /// </summary>
                 private static IntPtr n_GetFirmwareVersion(IntPtr jnienv, IntPtr native__this)
                 {
-                    return JNIEnv.ToLocalJniHandle((IJavaObject)global::Java.Lang.Object.GetObject<global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.InterrogatorModelD1>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).FirmwareVersion);
+                    return JNIEnv.ToLocalJniHandle(global::Java.Lang.Object.GetObject<global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.InterrogatorModelD1>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).FirmwareVersion);
                 }
 
                 // Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelDs.InterrogatorModelD1']/method[@name='getOutputPower' and count(parameter)=0]"
@@ -108,7 +108,7 @@ namespace Com.Cyridex.Support.Openapi {
                 /// </summary>
                 private static IntPtr n_GetOutputPower(IntPtr jnienv, IntPtr native__this)
                 {
-                    return JNIEnv.ToLocalJniHandle((IJavaObject)global::Java.Lang.Object.GetObject<global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.InterrogatorModelD1>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).OutputPower);
+                    return JNIEnv.ToLocalJniHandle(global::Java.Lang.Object.GetObject<global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.InterrogatorModelD1>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).OutputPower);
                 }
 
                 // Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelDs.InterrogatorModelD1']/method[@name='inventoryBufferGet' and count(parameter)=1 and parameter[1][@type='com.cyridex.support.openapi.StUhf.InterrogatorModelDs.UmdOnGetInventoryBuffer']]"
@@ -184,7 +184,7 @@ namespace Com.Cyridex.Support.Openapi {
                 /// </summary>
                 private static IntPtr n_InventoryBufferGetCount(IntPtr jnienv, IntPtr native__this)
                 {
-                    return JNIEnv.ToLocalJniHandle((IJavaObject)global::Java.Lang.Object.GetObject<global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.InterrogatorModelD1>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).InventoryBufferGetCount());
+                    return JNIEnv.ToLocalJniHandle(global::Java.Lang.Object.GetObject<global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.InterrogatorModelD1>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).InventoryBufferGetCount());
                 }
 
                 // Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelDs.InterrogatorModelD1']/method[@name='inventoryBufferReset' and count(parameter)=0]"
@@ -206,7 +206,7 @@ namespace Com.Cyridex.Support.Openapi {
                 /// </summary>
                 private static IntPtr n_InventoryBufferReset(IntPtr jnienv, IntPtr native__this)
                 {
-                    return JNIEnv.ToLocalJniHandle((IJavaObject)global::Java.Lang.Object.GetObject<global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.InterrogatorModelD1>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).InventoryBufferReset());
+                    return JNIEnv.ToLocalJniHandle(global::Java.Lang.Object.GetObject<global::Com.Cyridex.Support.Openapi.StUhf.InterrogatorModelDs.InterrogatorModelD1>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).InventoryBufferReset());
                 }
 
                 // Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelDs.InterrogatorModelD1']/method[@name='iso18k6cCustomizedSessionTargetInventory' and count(parameter)=3 and parameter[1][@type='com.cyridex.support.openapi.StUhf.InterrogatorModelDs.UmdSession'] and parameter[2][@type='com.cyridex.support.openapi.StUhf.InterrogatorModelDs.UmdTarget'] and parameter[3][@type='com.cyridex.support.openapi.StUhf.InterrogatorModelDs.UmdOnIso18k6cCustomizedSessionTargetInventory']]"
