@@ -63,12 +63,12 @@ namespace Com.Cyridex.Support.Openapi
                 while (count < size)
                 {
                     StUhf.UmbSelectionRecord umb = res.Listener.Get(count);
-                    UmbSelectionRecord rr1 = new UmbSelectionRecord();
-                    rr1.FilterBitLength = umb.FilterBitLength;
-                    rr1.FilterBitStartPos = umb.FilterBitStartPos;
-                    rr1.FilteredMemBank = umb.FilteredMemBank;
-                    rr1.Mask = umb.Mask;
-                    record[count] = rr1;
+                    UmbSelectionRecord copy = new UmbSelectionRecord();
+                    copy.FilterBitLength = umb.FilterBitLength;
+                    copy.FilterBitStartPos = umb.FilterBitStartPos;
+                    copy.FilteredMemBank = umb.FilteredMemBank;
+                    copy.Mask = umb.Mask;
+                    record[count] = copy;
                     count += 1;
                 }
                 return record;
