@@ -137,7 +137,7 @@ namespace Android.App
 		public bool SelectMenuItem (int itemId)
 		{
 			var item = OptionsMenu?.FindItem (itemId);
-			return item != null && OnMenuItemSelected (0, item);
+			return item != null && OnMenuItemSelected ((int) WindowFeatures.OptionsPanel, item);
 		}
 	}
 
