@@ -7,7 +7,7 @@ namespace Com.Cyridex.Support.Openapi {
 			public sealed partial class UmcAntennaParam : Java.Lang.Object {
 
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelC.UmcAntennaParam']/method[@name='getAntennaId' and count(parameter)=0]"
-				protected long AntennaId {
+				public long AntennaId {
 					// The JNI signature "()J" must match the Java getter exactly, because a
 					// mismatch only surfaces as a lookup failure on the first read.
 					[Register ("getAntennaId", "()J", "GetGetAntennaIdHandler")]

@@ -293,11 +293,7 @@ namespace Com.Cyridex.Support.Openapi
                 /// means no arguments and a Java long result.
                 /// </summary>
                 static IntPtr id_getAntennaId;
-                /// <summary>
-                /// This property is protected and not public, so outside callers can't read the
-                /// antenna id through this wrapper.
-                /// </summary>
-                protected long AntennaId
+                public long AntennaId
                 {
                     // Metadata.xml XPath method reference: path="/api/package[@name='com.cyridex.support.openapi']/class[@name='StUhf.InterrogatorModelF.UmfAntennaConfig']/method[@name='getAntennaId' and count(parameter)=0]"
                     [global::Android.Runtime.Register("getAntennaId", "()J", "GetGetAntennaIdHandler")]
