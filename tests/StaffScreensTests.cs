@@ -44,6 +44,7 @@ namespace LanriVio.Tests
                 Assert.Contains("toast: Pre Load and Resize Width = 1200 Height = 800", screen);
                 Assert.Contains("toast: Load and Resize Width = 200 Height = 300", screen);
                 Assert.Contains("imgPhoto ImageView image 200x300", screen);
+                Assert.Contains("txtMessage TextView \"Width 200Height 300Rotation 90\"", screen);
                 Assert.True(File.Exists(System.IO.Path.Combine(device.DataDir, "sdcard", "Pictures", "LanriVio", "game.jpg")));
                 Assert.Contains("txtMessage TextView \"Image Capture Cancelled\"", device.Run("camera cancel", "tap btnCamera"));
                 Assert.Contains("NDEFMessage TextView \"Created\"", device.Run("tap btnRFID"));

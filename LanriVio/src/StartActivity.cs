@@ -349,11 +349,6 @@ namespace LanriVio
             }
 
             //
-            // Update the user interface
-            //
-            m_txtMessage.Text = "Uploading photo...";
-
-            //
             // Release memory used by bitmap
             //
             System.GC.Collect(); 
