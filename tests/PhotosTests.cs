@@ -126,11 +126,17 @@ namespace LanriVio.Tests
                 first.Host.Server.Stop();
                 first.Host.Run("ok", 1500);
                 Assert.True(first.LogCount("UploadService.WLCompleted - Error") > 1);
+                // A second queued upload of another patron, as an earlier start left it.
+                using (SQLite.SQLiteConnection db = new SQLite.SQLiteConnection(Path.Combine(first.DataDir, "files", "LanriVio.db")))
+                {
+                    db.Execute("INSERT INTO SQLUpload (VenueId, FilePath, FileName, FileExtension, Special, Complete) VALUES (?, ?, ?, ?, 0, 0)", "1001", Rotated, "second.jpg", "JPG");
+                    db.Execute("INSERT INTO SQLPatron (UploadID, Patron) VALUES (last_insert_rowid(), ?)", "WB1001");
+                }
                 using (TestDevice second = new TestDevice(dataDir: first.DataDir))
                 {
                     second.Login("btnMainPhotographer", "Photo", "photo1001");
                     lock (second.Host.Server.Data)
-                        Assert.Equal(new[] { "P0003" }, Assert.Single(second.Host.Server.Data.Documents).PIDs);
+                        Assert.Equal(new[] { "P0003", "P0001" }, second.Host.Server.Data.Documents.Select(d => Assert.Single(d.PIDs)));
                 }
             }
         }

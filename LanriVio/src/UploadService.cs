@@ -20,8 +20,8 @@ namespace LanriVio
     class UploadService : Service
     {
         /// <summary>
-        /// These are overwritten on every start command and used for whichever upload runs next,
-        /// including uploads reloaded from earlier runs.
+        /// These are overwritten on every start command. The venue id is stored with each new
+        /// upload; the URL is used for whichever upload runs next, including reloaded ones.
         /// </summary>
         string m_sVenueId = "";
         string m_sVenueURL = "";
@@ -35,6 +35,8 @@ namespace LanriVio
         string m_sCurrentFileName = "";
         string m_sCurrentFileExt = "";
         bool m_bCurrentSpecial;
+        string m_sCurrentVenueId = "";
+        string[] m_oCurrentPatronList;
 
         /// <summary>
         /// This is the in-memory queue. At most one item is meant to be Uploading at a time, and
@@ -43,8 +45,8 @@ namespace LanriVio
         List<clsUploadItem> m_oUploads;
 
         /// <summary>
-        /// This is shared: each reloaded upload and each new intent overwrites it, so the metadata
-        /// call sends whatever list was set last.
+        /// Each reloaded upload and each new intent overwrites it; the queue item keeps its own
+        /// list, which the metadata call sends.
         /// </summary>
         string[] m_oPatronList;
 
@@ -182,8 +184,7 @@ namespace LanriVio
                         
                         // Convert List to string array
                         List<string> patrons = new List<string>();
-                        // The list built here only replaces m_oPatronList; the queue item does not
-                        // keep its own patrons.
+                        // The list built here replaces m_oPatronList and is kept by the queue item.
                         foreach (SQLDB.SQLPatron patron in lsPatrons)
                         {
                             patrons.Add(patron.Patron);
@@ -200,6 +201,8 @@ namespace LanriVio
                             FileName = item.FileName,
                             Extension = item.FileExtension,
                             Special = item.Special,
+                            VenueId = item.VenueId,
+                            PatronList = m_oPatronList,
                             Status = Constants.UploadStatus.Pending
                         });
                     }
@@ -273,6 +276,8 @@ namespace LanriVio
                     // A missing file makes ReadAllBytes throw here, before the status changes; the
                     // item is then marked Complete so it leaves the queue and the next one is tried.
                     m_bCurrentSpecial = m_oUploads[nIndex].Special;
+                    m_sCurrentVenueId = m_oUploads[nIndex].VenueId;
+                    m_oCurrentPatronList = m_oUploads[nIndex].PatronList;
 
                     //
                     // Read in the bytes from the file to memory
@@ -363,7 +368,7 @@ namespace LanriVio
         {
             // Create img entry in local database
             SQLDB.SQLUpload newUpload;
-            // The venue and user fields of the row are left empty.
+            // The venue URL and user fields of the row are left empty.
             SQLDB.SQLPatron newPatron;
             // The readable form is yyyy-MM-dd HH:mm:ss in local time.
             string currentDT = GetCurrentDTStamp(true);
@@ -378,7 +383,7 @@ namespace LanriVio
                     // Write all the uploaded photos to the sqllite database and record
 
                     // Create new entry for upload. File path is where the picture is stored on the device storage. Set to incomplete
-                    newUpload = new SQLDB.SQLUpload { FilePath = sPath, FileName = sName, FileExtension = sExtension,  Special = bSpecial, Complete = 0, DTInserted = currentDT};
+                    newUpload = new SQLDB.SQLUpload { FilePath = sPath, FileName = sName, FileExtension = sExtension,  Special = bSpecial, VenueId = m_sVenueId, Complete = 0, DTInserted = currentDT};
                     // The insert uses the same connection as the MAX query that follows, so the
                     // highest id is this row's id when no other writer inserts in between.
                     conn.Insert(newUpload);
@@ -414,7 +419,7 @@ namespace LanriVio
                         // Pass generated PK
                         UploadID = iUploadID,
                         // Establish reference back to local file and set as "Pending"
-                        FullPath = sPath, FileName = sName, Extension = sExtension, Special = bSpecial, Status = Constants.UploadStatus.Pending
+                        FullPath = sPath, FileName = sName, Extension = sExtension, Special = bSpecial, VenueId = m_sVenueId, PatronList = m_oPatronList, Status = Constants.UploadStatus.Pending
                     });
 
         }
@@ -512,7 +517,7 @@ namespace LanriVio
 
             // Update the image information about who it belongs to
             // Special flag is posted with the associate player identification
-            m_oPPRS.DocumentFileInsertExAsync(m_sCurrentFileName, m_sCurrentFileExt, m_sVenueId, m_oPatronList, "", m_bCurrentSpecial, true);
+            m_oPPRS.DocumentFileInsertExAsync(m_sCurrentFileName, m_sCurrentFileExt, m_sCurrentVenueId, m_oCurrentPatronList, "", m_bCurrentSpecial, true);
         }
 
         /// <summary>

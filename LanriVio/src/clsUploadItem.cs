@@ -55,6 +55,20 @@ namespace LanriVio
 			set { m_bSpecial = value; }
 		}
 
+		private string m_sVenueId;
+		public string VenueId
+		{
+			get { return m_sVenueId; }
+			set { m_sVenueId = value; }
+		}
+
+		private string[] m_oPatronList;
+		public string[] PatronList
+		{
+			get { return m_oPatronList; }
+			set { m_oPatronList = value; }
+		}
+
 		#endregion
 	}
 }
